@@ -40,9 +40,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         private void OnUniversalSearch2OperationCompleted(object arg) {
             // If nothing is subscribed to the completion event, the results and any error are
             // silently discarded.
-            if ((this.UniversalSearch2Completed != null)) {
+            if ((this.be != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UniversalSearch2Completed(this, new UniversalSearch2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.be(this, new UniversalSearch2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -98,9 +98,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// positions the synchronous method uses.
         /// </summary>
         private void OnImportAndIndexExOperationCompleted(object arg) {
-            if ((this.ImportAndIndexExCompleted != null)) {
+            if ((this.bf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImportAndIndexExCompleted(this, new ImportAndIndexExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bf(this, new ImportAndIndexExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -153,9 +153,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// error from the server are lost.
         /// </summary>
         private void OnUniversalReIndexDocumentOperationCompleted(object arg) {
-            if ((this.UniversalReIndexDocumentCompleted != null)) {
+            if ((this.bg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UniversalReIndexDocumentCompleted(this, new UniversalReIndexDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bg(this, new UniversalReIndexDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -219,9 +219,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// StartDocumentDownloadCompletedEventArgs, never through the by-value arguments passed in.
         /// </summary>
         private void OnStartDocumentDownloadOperationCompleted(object arg) {
-            if ((this.StartDocumentDownloadCompleted != null)) {
+            if ((this.bh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.StartDocumentDownloadCompleted(this, new StartDocumentDownloadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bh(this, new StartDocumentDownloadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -261,9 +261,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// If there is no subscriber, the completed result is dropped.
         /// </summary>
         private void OnGetCabinetMetadataInfoOperationCompleted(object arg) {
-            if ((this.GetCabinetMetadataInfoCompleted != null)) {
+            if ((this.bi != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCabinetMetadataInfoCompleted(this, new GetCabinetMetadataInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bi(this, new GetCabinetMetadataInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -311,9 +311,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// Error before reading results.
         /// </summary>
         private void OnGetChildListItemsOperationCompleted(object arg) {
-            if ((this.GetChildListItemsCompleted != null)) {
+            if ((this.bj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetChildListItemsCompleted(this, new GetChildListItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bj(this, new GetChildListItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -362,9 +362,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// The imported document reaches the caller only through ImportToIntrayCompleted.
         /// </summary>
         private void OnImportToIntrayOperationCompleted(object arg) {
-            if ((this.ImportToIntrayCompleted != null)) {
+            if ((this.bk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImportToIntrayCompleted(this, new ImportToIntrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bk(this, new ImportToIntrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -415,9 +415,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// Errors from the server call are passed in the event args and not thrown.
         /// </summary>
         private void OnImportToIntray2OperationCompleted(object arg) {
-            if ((this.ImportToIntray2Completed != null)) {
+            if ((this.bl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImportToIntray2Completed(this, new ImportToIntray2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bl(this, new ImportToIntray2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -470,9 +470,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// Without a subscriber, the new revision document returned is discarded.
         /// </summary>
         private void OnUpdateImageFileAndMajorRevisionOperationCompleted(object arg) {
-            if ((this.UpdateImageFileAndMajorRevisionCompleted != null)) {
+            if ((this.bm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateImageFileAndMajorRevisionCompleted(this, new UpdateImageFileAndMajorRevisionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bm(this, new UpdateImageFileAndMajorRevisionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -527,9 +527,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// The handler must check Error before reading results.
         /// </summary>
         private void OnGetDocumentAssetFilesInfoOperationCompleted(object arg) {
-            if ((this.GetDocumentAssetFilesInfoCompleted != null)) {
+            if ((this.bn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetDocumentAssetFilesInfoCompleted(this, new GetDocumentAssetFilesInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bn(this, new GetDocumentAssetFilesInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -567,9 +567,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// Messages arrive only through GetUserInboxMessagesCompleted.
         /// </summary>
         private void OnGetUserInboxMessagesOperationCompleted(object arg) {
-            if ((this.GetUserInboxMessagesCompleted != null)) {
+            if ((this.bo != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetUserInboxMessagesCompleted(this, new GetUserInboxMessagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bo(this, new GetUserInboxMessagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -608,9 +608,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// If nothing is subscribed, the message list is dropped.
         /// </summary>
         private void OnGetUserSentItemsMessagesOperationCompleted(object arg) {
-            if ((this.GetUserSentItemsMessagesCompleted != null)) {
+            if ((this.bp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetUserSentItemsMessagesCompleted(this, new GetUserSentItemsMessagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bp(this, new GetUserSentItemsMessagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

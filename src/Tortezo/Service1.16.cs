@@ -753,5 +753,34 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
                 this.dr(this, new TransGlobal_LogoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
+
+        /// <summary>
+        /// Opens a session on the database; the Guid it returns is the SessionId of the search,
+        /// find and logout calls. Reason says why a login was refused.
+        /// </summary>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.filestreamsystems.co.uk/Login", RequestNamespace="http://www.filestreamsystems.co.uk/", ResponseNamespace="http://www.filestreamsystems.co.uk/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Guid Login(string DatabaseName, string LoginName, string Password, ref string Reason, ref string ServerError) {
+            object[] results = this.Invoke("Login", new object[] {
+                        DatabaseName,
+                        LoginName,
+                        Password,
+                        Reason,
+                        ServerError});
+            Reason = ((string)(results[1]));
+            ServerError = ((string)(results[2]));
+            return ((System.Guid)(results[0]));
+        }
+
+        /// <summary>
+        /// Ends a session from Login.
+        /// </summary>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.filestreamsystems.co.uk/Logout", RequestNamespace="http://www.filestreamsystems.co.uk/", ResponseNamespace="http://www.filestreamsystems.co.uk/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool Logout(System.Guid SessionId, ref string ServerError) {
+            object[] results = this.Invoke("Logout", new object[] {
+                        SessionId,
+                        ServerError});
+            ServerError = ((string)(results[1]));
+            return ((bool)(results[0]));
+        }
     }
 }

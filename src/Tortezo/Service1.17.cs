@@ -44,9 +44,9 @@ public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProt
     }
     
     private void OnGetAllGroupsOperationCompleted(object arg) {
-        if ((this.GetAllGroupsCompleted != null)) {
+        if ((this.eh != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.GetAllGroupsCompleted(this, new GetAllGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.eh(this, new GetAllGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -77,9 +77,9 @@ public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProt
     }
     
     private void OnChangeCurrentUsersEMailAddressOperationCompleted(object arg) {
-        if ((this.ChangeCurrentUsersEMailAddressCompleted != null)) {
+        if ((this.ei != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ChangeCurrentUsersEMailAddressCompleted(this, new ChangeCurrentUsersEMailAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.ei(this, new ChangeCurrentUsersEMailAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -109,9 +109,9 @@ public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProt
     }
     
     private void OnGetAllUserGroupsOperationCompleted(object arg) {
-        if ((this.GetAllUserGroupsCompleted != null)) {
+        if ((this.ej != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.GetAllUserGroupsCompleted(this, new GetAllUserGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.ej(this, new GetAllUserGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -141,9 +141,9 @@ public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProt
     }
     
     private void OnGetAllFolderGroupsOperationCompleted(object arg) {
-        if ((this.GetAllFolderGroupsCompleted != null)) {
+        if ((this.ek != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.GetAllFolderGroupsCompleted(this, new GetAllFolderGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.ek(this, new GetAllFolderGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -174,9 +174,9 @@ public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProt
     }
     
     private void OnCalculateCurrentUserRBACPermissionsOperationCompleted(object arg) {
-        if ((this.CalculateCurrentUserRBACPermissionsCompleted != null)) {
+        if ((this.el != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.CalculateCurrentUserRBACPermissionsCompleted(this, new CalculateCurrentUserRBACPermissionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.el(this, new CalculateCurrentUserRBACPermissionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -206,9 +206,9 @@ public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProt
     }
     
     private void OnGetAllRolesSerializedOperationCompleted(object arg) {
-        if ((this.GetAllRolesSerializedCompleted != null)) {
+        if ((this.em != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.GetAllRolesSerializedCompleted(this, new GetAllRolesSerializedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.em(this, new GetAllRolesSerializedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -238,9 +238,9 @@ public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProt
     }
     
     private void OnGetAllFoldersOperationCompleted(object arg) {
-        if ((this.GetAllFoldersCompleted != null)) {
+        if ((this.en != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.GetAllFoldersCompleted(this, new GetAllFoldersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.en(this, new GetAllFoldersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -270,9 +270,9 @@ public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProt
     }
     
     private void OnGetCurrentUsersIntraysOperationCompleted(object arg) {
-        if ((this.GetCurrentUsersIntraysCompleted != null)) {
+        if ((this.eo != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.GetCurrentUsersIntraysCompleted(this, new GetCurrentUsersIntraysCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.eo(this, new GetCurrentUsersIntraysCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -302,9 +302,9 @@ public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProt
     }
     
     private void OnGetOtherUsersIntraysOperationCompleted(object arg) {
-        if ((this.GetOtherUsersIntraysCompleted != null)) {
+        if ((this.ep != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.GetOtherUsersIntraysCompleted(this, new GetOtherUsersIntraysCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.ep(this, new GetOtherUsersIntraysCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -347,9 +347,9 @@ public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProt
     }
     
     private void OnInsertSubIntrayOperationCompleted(object arg) {
-        if ((this.InsertSubIntrayCompleted != null)) {
+        if ((this.eq != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.InsertSubIntrayCompleted(this, new InsertSubIntrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.eq(this, new InsertSubIntrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -383,9 +383,9 @@ public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProt
     }
     
     private void OnRenameIntrayOperationCompleted(object arg) {
-        if ((this.RenameIntrayCompleted != null)) {
+        if ((this.er != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.RenameIntrayCompleted(this, new RenameIntrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.er(this, new RenameIntrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -418,9 +418,9 @@ public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProt
     }
     
     private void OnShareIntrayOperationCompleted(object arg) {
-        if ((this.ShareIntrayCompleted != null)) {
+        if ((this.es != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ShareIntrayCompleted(this, new ShareIntrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.es(this, new ShareIntrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -451,9 +451,9 @@ public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProt
     }
     
     private void OnDeleteIntrayAndContentsOperationCompleted(object arg) {
-        if ((this.DeleteIntrayAndContentsCompleted != null)) {
+        if ((this.et != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.DeleteIntrayAndContentsCompleted(this, new DeleteIntrayAndContentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.et(this, new DeleteIntrayAndContentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -485,9 +485,9 @@ public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProt
     }
     
     private void OnGetMetadataFieldsOperationCompleted(object arg) {
-        if ((this.GetMetadataFieldsCompleted != null)) {
+        if ((this.eu != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.GetMetadataFieldsCompleted(this, new GetMetadataFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.eu(this, new GetMetadataFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     

@@ -75,13 +75,13 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// callback. It is rewrapped so the results can be read as typed values.
         /// </summary>
         private void OnSetDocumentNotesOperationCompleted(object arg) {
-            // When fh is null the completion is dropped: no exception, and the results are lost.
-            if ((this.fh != null)) {
+            // When SetDocumentNotesCompleted is null the completion is dropped: no exception, and the results are lost.
+            if ((this.SetDocumentNotesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed on unchanged. The caller must
                 // check Error before reading the results, which are not valid when the call
                 // failed.
-                this.fh(this, new SetDocumentNotesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetDocumentNotesCompleted(this, new SetDocumentNotesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -137,11 +137,11 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnAddDocumentNoteOperationCompleted(object arg) {
-            // The callback is only raised when fi is non-null. Otherwise the outcome of the async
+            // The callback is only raised when AddDocumentNoteCompleted is non-null. Otherwise the outcome of the async
             // note addition is discarded.
-            if ((this.fi != null)) {
+            if ((this.AddDocumentNoteCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fi(this, new AddDocumentNoteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddDocumentNoteCompleted(this, new AddDocumentNoteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -188,10 +188,10 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnSetDocumentReadOperationCompleted(object arg) {
-            // Nothing is raised when fj is null.
-            if ((this.fj != null)) {
+            // Nothing is raised when SetDocumentReadCompleted is null.
+            if ((this.SetDocumentReadCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fj(this, new SetDocumentReadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetDocumentReadCompleted(this, new SetDocumentReadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -237,10 +237,10 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnSetDocumentFileSizeOperationCompleted(object arg) {
-            // Nothing is raised when fk is null.
-            if ((this.fk != null)) {
+            // Nothing is raised when SetDocumentFileSizeCompleted is null.
+            if ((this.SetDocumentFileSizeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fk(this, new SetDocumentFileSizeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetDocumentFileSizeCompleted(this, new SetDocumentFileSizeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -286,10 +286,10 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnSetDocumentLockedOperationCompleted(object arg) {
-            // Nothing is raised when fl is null.
-            if ((this.fl != null)) {
+            // Nothing is raised when SetDocumentLockedCompleted is null.
+            if ((this.SetDocumentLockedCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fl(this, new SetDocumentLockedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetDocumentLockedCompleted(this, new SetDocumentLockedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -334,10 +334,10 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnSetDocumentFlagOperationCompleted(object arg) {
-            // Nothing is raised when fm is null.
-            if ((this.fm != null)) {
+            // Nothing is raised when SetDocumentFlagCompleted is null.
+            if ((this.SetDocumentFlagCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fm(this, new SetDocumentFlagCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetDocumentFlagCompleted(this, new SetDocumentFlagCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -384,10 +384,10 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnSetDocumentApprovalOperationCompleted(object arg) {
-            // Nothing is raised when fn is null.
-            if ((this.fn != null)) {
+            // Nothing is raised when SetDocumentApprovalCompleted is null.
+            if ((this.SetDocumentApprovalCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fn(this, new SetDocumentApprovalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetDocumentApprovalCompleted(this, new SetDocumentApprovalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -431,10 +431,10 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnSetDocumentClassificationOperationCompleted(object arg) {
-            // Nothing is raised when fo is null.
-            if ((this.fo != null)) {
+            // Nothing is raised when SetDocumentClassificationCompleted is null.
+            if ((this.SetDocumentClassificationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fo(this, new SetDocumentClassificationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetDocumentClassificationCompleted(this, new SetDocumentClassificationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -485,10 +485,10 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnSetDocumentRetentionDateOperationCompleted(object arg) {
-            // Nothing is raised when fp is null.
-            if ((this.fp != null)) {
+            // Nothing is raised when SetDocumentRetentionDateCompleted is null.
+            if ((this.SetDocumentRetentionDateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fp(this, new SetDocumentRetentionDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetDocumentRetentionDateCompleted(this, new SetDocumentRetentionDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -533,10 +533,10 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnSetDocumentIndexValuesXMLOperationCompleted(object arg) {
-            // Nothing is raised when fq is null.
-            if ((this.fq != null)) {
+            // Nothing is raised when SetDocumentIndexValuesXMLCompleted is null.
+            if ((this.SetDocumentIndexValuesXMLCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fq(this, new SetDocumentIndexValuesXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetDocumentIndexValuesXMLCompleted(this, new SetDocumentIndexValuesXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -565,6 +565,28 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public void SetDocumentWorkflowHistoryXMLAsync(System.Guid SessionId, System.Guid DocumentId, int DocumentYear, int DocumentPeriod, string WorkflowHistoryXML, bool Success, string Reason, string ServerError) {
             this.SetDocumentWorkflowHistoryXMLAsync(SessionId, DocumentId, DocumentYear, DocumentPeriod, WorkflowHistoryXML, Success, Reason, ServerError, null);
+        }
+        
+        public void SetDocumentWorkflowHistoryXMLAsync(System.Guid SessionId, System.Guid DocumentId, int DocumentYear, int DocumentPeriod, string WorkflowHistoryXML, bool Success, string Reason, string ServerError, object userState) {
+            if ((this.SetDocumentWorkflowHistoryXMLOperationCompleted == null)) {
+                this.SetDocumentWorkflowHistoryXMLOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSetDocumentWorkflowHistoryXMLOperationCompleted);
+            }
+            this.InvokeAsync("SetDocumentWorkflowHistoryXML", new object[] {
+                        SessionId,
+                        DocumentId,
+                        DocumentYear,
+                        DocumentPeriod,
+                        WorkflowHistoryXML,
+                        Success,
+                        Reason,
+                        ServerError}, this.SetDocumentWorkflowHistoryXMLOperationCompleted, userState);
+        }
+        
+        private void OnSetDocumentWorkflowHistoryXMLOperationCompleted(object arg) {
+            if ((this.SetDocumentWorkflowHistoryXMLCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.SetDocumentWorkflowHistoryXMLCompleted(this, new SetDocumentWorkflowHistoryXMLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 

@@ -4,6 +4,54 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
     using System.Xml.Serialization;
 
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        private HasDocumentRetentionLicenseCompletedEventHandler d;
+        
+        private HasBasicRBACLicenseCompletedEventHandler f;
+        
+        private HasAdvancedRBACLicenseCompletedEventHandler g;
+        
+        private GetClassificationsListCompletedEventHandler h;
+        
+        private GetFieldFiltersListCompletedEventHandler i;
+        
+        private ListData_GetListCompletedEventHandler j;
+        
+        private ListData_AddNewItemsCompletedEventHandler k;
+        
+        private ListData_RenameItemCompletedEventHandler l;
+        
+        private ListData_DeleteItemsCompletedEventHandler m;
+        
+        private ListData_ReloadListCompletedEventHandler n;
+        
+        private ListData_ReplaceListCompletedEventHandler o;
+        
+        private ListData_RestoreFromExternalDataSourceCompletedEventHandler p;
+        
+        private ObraLiaMAPS_IsInstalledCompletedEventHandler q;
+        
+        private ObraLiaMAPS_EnsureMAPSDataLoadedCompletedEventHandler r;
+        
+        private ObraLiaMAPS_FindMatchingRecordsCompletedEventHandler s;
+        
+        private GetWindowsPrincipalCompletedEventHandler t;
+        
+        private LoadAnnotationsCompletedEventHandler u;
+        
+        private SaveAnnotationsOnRevisionAndPageCompletedEventHandler v;
+        
+        private CopyAnnotationsToAnotherDocumentCompletedEventHandler w;
+        
+        private CopyAnnotationsToAnotherPeriodCompletedEventHandler x;
+        
+        private DeleteAllAnnotationsFromDocumentCompletedEventHandler y;
+        
+        private GetAllCustomAnnotationToolsCompletedEventHandler z;
+        
+        private AddNewAnnotationToolCompletedEventHandler aa;
+        
+        private UpdateAnnotationToolCompletedEventHandler ab;
+        
         /// <remarks/>
         public event HasDocumentRetentionLicenseCompletedEventHandler HasDocumentRetentionLicenseCompleted {
             // Adding the same handler twice subscribes it twice, so it runs twice per completion.

@@ -8,6 +8,54 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
     
     
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        private DeleteAnnotationToolCompletedEventHandler ac;
+        
+        private ImportAnnotationsFileCompletedEventHandler ad;
+        
+        private RemoveAllAnnotationsFromDocumentCompletedEventHandler ae;
+        
+        private MoveDocumentPeriodCompletedEventHandler af;
+        
+        private SetDocumentAlwaysCurrentCompletedEventHandler ag;
+        
+        private SetDocumentFolderIdCompletedEventHandler ah;
+        
+        private SetDocumentScheduleForOCRCompletedEventHandler ai;
+        
+        private SetDocumentCheckOutFieldsCompletedEventHandler aj;
+        
+        private ReloadDocumentCompletedEventHandler ak;
+        
+        private DeleteDocumentIndexValuesCompletedEventHandler al;
+        
+        private AddDocumentIndexFieldCompletedEventHandler am;
+        
+        private ReviseAuditDocumentCompletedEventHandler an;
+        
+        private ReviseMinorDocumentCompletedEventHandler ao;
+        
+        private CountDocumentsInIntrayFolderCompletedEventHandler ap;
+        
+        private CountDocumentsInSearchIntrayFolderCompletedEventHandler aq;
+        
+        private GetDocumentsInIntrayFolderCompletedEventHandler ar;
+        
+        private GetDocumentsInSearchIntrayFolderCompletedEventHandler at;
+        
+        private CountDocumentsInSearchCompletedEventHandler au;
+        
+        private GetDocumentsInSearchCompletedEventHandler av;
+        
+        private GetLinkedDocumentsCompletedEventHandler aw;
+        
+        private SearchLinkedDocumentsCompletedEventHandler ax;
+        
+        private FindSingleDocumentCompletedEventHandler ay;
+        
+        private SearchSingleDocumentExUsingSessionIdCompletedEventHandler az;
+        
+        private SearchSingleDocumentExCompletedEventHandler ba;
+        
         
         /// <summary>
         /// This event uses the same lock-free add and remove pattern as every other completion

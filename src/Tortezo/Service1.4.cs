@@ -1,5 +1,55 @@
 namespace PurchMgtImageVwGP14Addin.Tortezo {
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        private SearchSingleDocumentCompletedEventHandler bb;
+        
+        private DeleteSingleDocumentUrlCompletedEventHandler bc;
+        
+        private UniversalSearchCompletedEventHandler bd;
+        
+        private UniversalSearch2CompletedEventHandler be;
+        
+        private ImportAndIndexExCompletedEventHandler bf;
+        
+        private UniversalReIndexDocumentCompletedEventHandler bg;
+        
+        private StartDocumentDownloadCompletedEventHandler bh;
+        
+        private GetCabinetMetadataInfoCompletedEventHandler bi;
+        
+        private GetChildListItemsCompletedEventHandler bj;
+        
+        private ImportToIntrayCompletedEventHandler bk;
+        
+        private ImportToIntray2CompletedEventHandler bl;
+        
+        private UpdateImageFileAndMajorRevisionCompletedEventHandler bm;
+        
+        private GetDocumentAssetFilesInfoCompletedEventHandler bn;
+        
+        private GetUserInboxMessagesCompletedEventHandler bo;
+        
+        private GetUserSentItemsMessagesCompletedEventHandler bp;
+        
+        private DeleteMessageFromInboxCompletedEventHandler bq;
+        
+        private DeleteMessageFromSentItemsCompletedEventHandler br;
+        
+        private UpdateInboxMessageCompletedEventHandler bs;
+        
+        private AddNewMessageToUserInboxCompletedEventHandler bt;
+        
+        private CountUnReadMessagesForUserCompletedEventHandler bu;
+        
+        private GetUserMessagesCompletedEventHandler bv;
+        
+        private DeleteUserMessageCompletedEventHandler bw;
+        
+        private SendMessageCompletedEventHandler bx;
+        
+        private SendNewIntrayItemsUserMessageCompletedEventHandler bz;
+        
+        private SendWorkflowItemsUserMessageCompletedEventHandler ca;
+        
 
         /// <summary>
         /// Raised when a SearchSingleDocument call started asynchronously finishes. Subscribing the

@@ -5,6 +5,54 @@ using System.Web.Services;
 namespace PurchMgtImageVwGP14Addin.Tortezo
 {
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        private NotifyUsersOnIndexingCompletedEventHandler cb;
+        
+        private GetAllInstalledOCRProfilesCompletedEventHandler cc;
+        
+        private AddDocumentAttachmentsCompletedEventHandler cd;
+        
+        private RemoveDocumentAttachmentsCompletedEventHandler ce;
+        
+        private UpdateDocumentAttachmentCompletedEventHandler cf;
+        
+        private CopyDocumentAttachmentsToIntrayCompletedEventHandler cg;
+        
+        private NumericIndexValueExistsCompletedEventHandler ch;
+        
+        private GetAllAutoNumbersCompletedEventHandler ci;
+        
+        private GetNextAutoNumberCompletedEventHandler cj;
+        
+        private GetAllDiaryEventTypesCompletedEventHandler ck;
+        
+        private GetAllDiaryEventsCompletedEventHandler cl;
+        
+        private GetDiaryEventsForUserCompletedEventHandler cm;
+        
+        private GetDiaryEventConflictsCompletedEventHandler cn;
+        
+        private AddNewDiaryEventCompletedEventHandler co;
+        
+        private AutoSnoozeDiaryEventCompletedEventHandler cp;
+        
+        private UpdateDiaryEventCompletedEventHandler cq;
+        
+        private DiaryDeleteEventGroupCompletedEventHandler cr;
+        
+        private DiaryMarkEventGroupRepeatedCompletedEventHandler cs;
+        
+        private GetDocumentLinksCompletedEventHandler ct;
+        
+        private AddToDocumentLinksCompletedEventHandler cu;
+        
+        private DeleteDocumentLinksCompletedEventHandler cv;
+        
+        private GetAllWorkflowsCompletedEventHandler cw;
+        
+        private GetWorkflowAssignmentsForDocumentCompletedEventHandler cx;
+        
+        private GetWorkflowAssignmentsForUserCompletedEventHandler cy;
+        
 
         /// <summary>
         /// Each completion event forwards add and remove to its own delegate field, so a handler

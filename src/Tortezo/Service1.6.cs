@@ -8,6 +8,58 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
     
     
     public partial class Service1 {
+        private GetWorkflowAssignmentsForWorkflowAndUserCompletedEventHandler cz;
+        
+        private DeleteWorkflowAssignmentsForDocumentCompletedEventHandler da;
+        
+        private SetDocumentWorkflowTaskStatusCompletedEventHandler db;
+        
+        private AssignWorkflowTaskCompletedEventHandler dc;
+        
+        private CountOverdueWorkflowTasksForUserCompletedEventHandler dd;
+        
+        private UploadTempFileCompletedEventHandler de;
+        
+        private PrepareToDownloadContainerItemCompletedEventHandler df;
+        
+        private DownloadFileChunkCompletedEventHandler dg;
+        
+        private AF_ExtractImagesCompletedEventHandler dh;
+        
+        private AF_SearchDocumentCompletedEventHandler di;
+        
+        private AF_SearchDocument2CompletedEventHandler dj;
+        
+        private ROM_LoginCompletedEventHandler dk;
+        
+        private ROM_LogoutCompletedEventHandler dl;
+        
+        private ROM_CabinetsCompletedEventHandler dm;
+        
+        private ROM_SearchCompletedEventHandler dn;
+        
+        private ROM_StartDownloadCompletedEventHandler dp;
+        
+        private TransGlobal_LoginCompletedEventHandler dq;
+        
+        private TransGlobal_LogoutCompletedEventHandler dr;
+        
+        private TransGlobal_DocumentTypesCompletedEventHandler ds;
+        
+        private TransGlobal_SearchCompletedEventHandler dt;
+        
+        private TransGlobal_StartDownloadCompletedEventHandler du;
+        
+        private GetDatabasesCompletedEventHandler dv;
+        
+        private LoginSessionsCountCompletedEventHandler dw;
+        
+        private LoginEncryptedCompletedEventHandler dx;
+        
+        private LoginCompletedEventHandler dy;
+        
+        private ReviveSessionCompletedEventHandler dz;
+        
         
         /// <summary>
         /// Lock-free add used by every event accessor below. Works for any delegate type T; the

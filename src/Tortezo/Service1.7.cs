@@ -5,6 +5,56 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
     
     
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        private LogoutCompletedEventHandler ea;
+        
+        private GetDBConnectionContextSettingsCompletedEventHandler eb;
+        
+        private SystemOption_RequirePasswordForDocumentApprovalsCompletedEventHandler ec;
+        
+        private SystemOption_ReviseOnAnnotationsCompletedEventHandler ed;
+        
+        private GetSystemOptionsCompletedEventHandler ee;
+        
+        private GetCurrentUserCompletedEventHandler ef;
+        
+        private GetAllUsersCompletedEventHandler eg;
+        
+        private GetAllGroupsCompletedEventHandler eh;
+        
+        private ChangeCurrentUsersEMailAddressCompletedEventHandler ei;
+        
+        private GetAllUserGroupsCompletedEventHandler ej;
+        
+        private GetAllFolderGroupsCompletedEventHandler ek;
+        
+        private CalculateCurrentUserRBACPermissionsCompletedEventHandler el;
+        
+        private GetAllRolesSerializedCompletedEventHandler em;
+        
+        private GetAllFoldersCompletedEventHandler en;
+        
+        private GetCurrentUsersIntraysCompletedEventHandler eo;
+        
+        private GetOtherUsersIntraysCompletedEventHandler ep;
+        
+        private InsertSubIntrayCompletedEventHandler eq;
+        
+        private RenameIntrayCompletedEventHandler er;
+        
+        private ShareIntrayCompletedEventHandler es;
+        
+        private DeleteIntrayAndContentsCompletedEventHandler et;
+        
+        private GetMetadataFieldsCompletedEventHandler eu;
+        
+        private UpdateMetadataListItemsCompletedEventHandler ev;
+        
+        private SetMetadataFieldIsIndexedCompletedEventHandler ew;
+        
+        private GetCurrentUserRBACCabinetNamesCompletedEventHandler ex;
+        
+        private InsertAuditEntryCompletedEventHandler ey;
+        
         /// <remarks/>
         public event LogoutCompletedEventHandler LogoutCompleted {
             // Explicit accessors route every subscription into a private delegate field, one per

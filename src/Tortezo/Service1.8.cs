@@ -153,9 +153,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnHasDocumentRetentionLicenseOperationCompleted(object arg) {
-            if ((this.HasDocumentRetentionLicenseCompleted != null)) {
+            if ((this.d != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.HasDocumentRetentionLicenseCompleted(this, new HasDocumentRetentionLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.d(this, new HasDocumentRetentionLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -177,9 +177,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnHasBasicRBACLicenseOperationCompleted(object arg) {
-            if ((this.HasBasicRBACLicenseCompleted != null)) {
+            if ((this.f != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.HasBasicRBACLicenseCompleted(this, new HasBasicRBACLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.f(this, new HasBasicRBACLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -27,14 +27,14 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// then, the result and any error are dropped without notice.
         /// </summary>
         private void OnHasAdvancedRBACLicenseOperationCompleted(object arg) {
-            if ((this.HasAdvancedRBACLicenseCompleted != null)) {
+            if ((this.g != null)) {
                 // InvokeAsync always passes an InvokeCompletedEventArgs here, so this cast relies
                 // on the SoapHttpClientProtocol contract, not on the caller.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are passed through unchanged. Handlers must check
                 // Error before reading the typed result, because the result is not usable when the
                 // call failed.
-                this.HasAdvancedRBACLicenseCompleted(this, new HasAdvancedRBACLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.g(this, new HasAdvancedRBACLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -81,9 +81,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnGetClassificationsListOperationCompleted(object arg) {
-            if ((this.GetClassificationsListCompleted != null)) {
+            if ((this.h != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetClassificationsListCompleted(this, new GetClassificationsListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.h(this, new GetClassificationsListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -115,9 +115,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnGetFieldFiltersListOperationCompleted(object arg) {
-            if ((this.GetFieldFiltersListCompleted != null)) {
+            if ((this.i != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetFieldFiltersListCompleted(this, new GetFieldFiltersListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.i(this, new GetFieldFiltersListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -152,9 +152,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnListData_GetListOperationCompleted(object arg) {
-            if ((this.ListData_GetListCompleted != null)) {
+            if ((this.j != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ListData_GetListCompleted(this, new ListData_GetListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.j(this, new ListData_GetListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -207,9 +207,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnListData_AddNewItemsOperationCompleted(object arg) {
-            if ((this.ListData_AddNewItemsCompleted != null)) {
+            if ((this.k != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ListData_AddNewItemsCompleted(this, new ListData_AddNewItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.k(this, new ListData_AddNewItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -267,9 +267,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnListData_RenameItemOperationCompleted(object arg) {
-            if ((this.ListData_RenameItemCompleted != null)) {
+            if ((this.l != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ListData_RenameItemCompleted(this, new ListData_RenameItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.l(this, new ListData_RenameItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -312,9 +312,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnListData_DeleteItemsOperationCompleted(object arg) {
-            if ((this.ListData_DeleteItemsCompleted != null)) {
+            if ((this.m != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ListData_DeleteItemsCompleted(this, new ListData_DeleteItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.m(this, new ListData_DeleteItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -349,9 +349,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnListData_ReloadListOperationCompleted(object arg) {
-            if ((this.ListData_ReloadListCompleted != null)) {
+            if ((this.n != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ListData_ReloadListCompleted(this, new ListData_ReloadListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.n(this, new ListData_ReloadListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -387,9 +387,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnListData_ReplaceListOperationCompleted(object arg) {
-            if ((this.ListData_ReplaceListCompleted != null)) {
+            if ((this.o != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ListData_ReplaceListCompleted(this, new ListData_ReplaceListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.o(this, new ListData_ReplaceListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -422,9 +422,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnListData_RestoreFromExternalDataSourceOperationCompleted(object arg) {
-            if ((this.ListData_RestoreFromExternalDataSourceCompleted != null)) {
+            if ((this.p != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ListData_RestoreFromExternalDataSourceCompleted(this, new ListData_RestoreFromExternalDataSourceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.p(this, new ListData_RestoreFromExternalDataSourceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -456,9 +456,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnObraLiaMAPS_IsInstalledOperationCompleted(object arg) {
-            if ((this.ObraLiaMAPS_IsInstalledCompleted != null)) {
+            if ((this.q != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ObraLiaMAPS_IsInstalledCompleted(this, new ObraLiaMAPS_IsInstalledCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.q(this, new ObraLiaMAPS_IsInstalledCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -490,9 +490,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnObraLiaMAPS_EnsureMAPSDataLoadedOperationCompleted(object arg) {
-            if ((this.ObraLiaMAPS_EnsureMAPSDataLoadedCompleted != null)) {
+            if ((this.r != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ObraLiaMAPS_EnsureMAPSDataLoadedCompleted(this, new ObraLiaMAPS_EnsureMAPSDataLoadedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.r(this, new ObraLiaMAPS_EnsureMAPSDataLoadedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -537,9 +537,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnObraLiaMAPS_FindMatchingRecordsOperationCompleted(object arg) {
-            if ((this.ObraLiaMAPS_FindMatchingRecordsCompleted != null)) {
+            if ((this.s != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ObraLiaMAPS_FindMatchingRecordsCompleted(this, new ObraLiaMAPS_FindMatchingRecordsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.s(this, new ObraLiaMAPS_FindMatchingRecordsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -572,9 +572,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnGetWindowsPrincipalOperationCompleted(object arg) {
-            if ((this.GetWindowsPrincipalCompleted != null)) {
+            if ((this.t != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetWindowsPrincipalCompleted(this, new GetWindowsPrincipalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.t(this, new GetWindowsPrincipalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -259,6 +259,10 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         
         private System.Threading.SendOrPostCallback DravaVik_StartDownloadOperationCompleted;
         
+        private System.Threading.SendOrPostCallback TransGlobal_LoginOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TransGlobal_LogoutOperationCompleted;
+        
         private System.Threading.SendOrPostCallback GetDatabasesOperationCompleted;
         
         private System.Threading.SendOrPostCallback LoginSessionsCountOperationCompleted;
@@ -399,5 +403,18 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         public event LicenseStatusCompletedEventHandler LicenseStatusCompleted;
         
         public event ConcurrentUsersCompletedEventHandler ConcurrentUsersCompleted;
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
     }
 }
