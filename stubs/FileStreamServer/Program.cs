@@ -43,6 +43,12 @@ namespace FileStreamServer
 
     public string Prefix { get; private set; }
 
+    /// <summary>How many sessions are logged in.</summary>
+    public int OpenSessions
+    {
+      get { lock (sessions) return sessions.Count; }
+    }
+
     public Server(string storeFile, string prefix)
     {
       store = XElement.Load(storeFile);
