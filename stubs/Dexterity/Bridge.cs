@@ -26,6 +26,12 @@ namespace Microsoft.Dexterity.Bridge
     internal bool IsSet;
     internal abstract object Raw { get; set; }
     internal abstract Type ValueType { get; }
+
+    /// <summary>The value of a cleared field: empty for a string, else zero.</summary>
+    internal object Empty
+    {
+      get { return ValueType == typeof(string) ? "" : Activator.CreateInstance(ValueType); }
+    }
   }
 
   public class TableField<T> : TableField
@@ -41,7 +47,7 @@ namespace Microsoft.Dexterity.Bridge
     internal override object Raw
     {
       get { return value; }
-      set { this.value = value == null ? default(T) : (T)value; }
+      set { this.value = (T)value; }
     }
 
     internal override Type ValueType { get { return typeof(T); } }
@@ -67,8 +73,7 @@ namespace Microsoft.Dexterity.Bridge
       var fields = Fields();
       var row = new Dictionary<string, object>();
       foreach (var f in fields)
-        row[f.Key] = values.ContainsKey(f.Key) ? Convert.ChangeType(values[f.Key], f.Value.ValueType)
-          : f.Value.ValueType == typeof(string) ? "" : Activator.CreateInstance(f.Value.ValueType);
+        row[f.Key] = values.ContainsKey(f.Key) ? Convert.ChangeType(values[f.Key], f.Value.ValueType) : f.Value.Empty;
       rows.Add(row);
     }
 
@@ -82,7 +87,7 @@ namespace Microsoft.Dexterity.Bridge
     {
       foreach (TableField f in Fields().Values)
       {
-        f.Raw = f.ValueType == typeof(string) ? "" : null;
+        f.Raw = f.Empty;
         f.IsSet = false;
       }
     }
