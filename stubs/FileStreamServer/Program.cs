@@ -169,10 +169,9 @@ namespace FileStreamServer
             result = FindSingle(Guid.Parse(arg("SessionId")), arg("DocumentId"), arg("DocumentYear"), arg("DocumentPeriod"), ref reason);
             break;
           default:
-            reply = new XDocument(new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", Soap),
-              new XElement(Soap + "Body", new XElement(Soap + "Fault",
-                new XElement("faultcode", "soap:Client"),
-                new XElement("faultstring", "Unknown operation " + operation.Name.LocalName))))).ToString();
+            reply = Envelope(new XElement(Soap + "Fault",
+              new XElement("faultcode", "soap:Client"),
+              new XElement("faultstring", "Unknown operation " + operation.Name.LocalName)));
             return 500;
         }
       }
@@ -181,9 +180,19 @@ namespace FileStreamServer
         new XElement(ns + (name + "Result"), result is bool ? ((bool)result ? "true" : "false") : result.ToString()));
       if (name != "Logout") answer.Add(new XElement(ns + "Reason", reason));
       answer.Add(new XElement(ns + "ServerError", ""));
-      reply = new XDocument(new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", Soap),
-        new XElement(Soap + "Body", answer))).ToString();
+      reply = Envelope(answer);
       return 200;
+    }
+
+    static string Envelope(XElement content)
+    {
+      return new XDocument(new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", Soap),
+        new XElement(Soap + "Body", content))).ToString();
+    }
+
+    XElement Cabinet(string name)
+    {
+      return store.Elements("cabinet").FirstOrDefault(c => (string)c.Attribute("name") == name);
     }
 
     string SearchSingle(string database, string login, string password, string cabinetName, string criteria, ref string reason)
@@ -193,7 +202,7 @@ namespace FileStreamServer
         reason = "Login refused for user " + login;
         return "";
       }
-      XElement cabinet = store.Elements("cabinet").FirstOrDefault(c => (string)c.Attribute("name") == cabinetName);
+      XElement cabinet = Cabinet(cabinetName);
       if (cabinet == null)
       {
         reason = "Cabinet not found: " + cabinetName;
@@ -217,7 +226,7 @@ namespace FileStreamServer
         return "";
       }
       XElement search = XElement.Parse(searchXml);
-      XElement cabinet = store.Elements("cabinet").FirstOrDefault(c => (string)c.Attribute("name") == (string)search.Attribute("name"));
+      XElement cabinet = Cabinet((string)search.Attribute("name"));
       var found = new XElement("documents");
       if (cabinet == null) reason = "Cabinet not found: " + (string)search.Attribute("name");
       else
