@@ -73,6 +73,22 @@ namespace PurchMgtImageVwGP14Addin.Tests
       File.Delete(Log);
     }
 
+    /// <summary>The FileStream setup: the server stand-in's login, address and site.</summary>
+    public static void LoadFileStream(string password)
+    {
+      Load("TWO",
+        "<EDmSetupDocumentManagement EDmOption=\"3\" EDmTableName=\"FSDEMO\" UserId=\"gpimages\" Password=\"" + password + "\" EDmUserDef1=\"80000\" />",
+        "<EDmSetup EDmServerLocation=\"" + ServerLocation + "\" EDmWebSiteLocation=\"FileStream\" />",
+        "<EDmEmailAdmin DocumentType=\"0\" EDmEmailPrefix=\"ftp://\" />",
+        "<EDmEmailAdmin DocumentType=\"1\" EDmEmailPrefix=\"http://\" />");
+    }
+
+    /// <summary>The URL of a document of the server stand-in.</summary>
+    public static string DocumentUrl(string path)
+    {
+      return "http://" + ServerLocation + "/FileStream/documents/" + path;
+    }
+
     /// <summary>Places a recorder at the path a target is opened from.</summary>
     public static string Expect(string target)
     {

@@ -10,20 +10,6 @@ namespace PurchMgtImageVwGP14Addin.Tests
     const string VoucherDocument = "3f2a1c6e-7b41-4d0a-9c55-0e1f2a3b4c01/voucher-PMV00101.png";
     const string ExpenseLine1 = "3f2a1c6e-7b41-4d0a-9c55-0e1f2a3b4c02/expense-EXP00007-1.png";
 
-    static void LoadFileStream(string password)
-    {
-      Host.Load("TWO",
-        "<EDmSetupDocumentManagement EDmOption=\"3\" EDmTableName=\"FSDEMO\" UserId=\"gpimages\" Password=\"" + password + "\" EDmUserDef1=\"80000\" />",
-        "<EDmSetup EDmServerLocation=\"" + Host.ServerLocation + "\" EDmWebSiteLocation=\"FileStream\" />",
-        "<EDmEmailAdmin DocumentType=\"0\" EDmEmailPrefix=\"ftp://\" />",
-        "<EDmEmailAdmin DocumentType=\"1\" EDmEmailPrefix=\"http://\" />");
-    }
-
-    static string DocumentUrl(string path)
-    {
-      return "http://" + Host.ServerLocation + "/FileStream/documents/" + path;
-    }
-
     static string[] Voucher(string number)
     {
       var window = PurchaseManagement.Forms.EDmAttachApprovers.EDmAttachApprovers;
@@ -59,12 +45,12 @@ namespace PurchMgtImageVwGP14Addin.Tests
     [Fact]
     public void FileStreamOpensTheServersDocumentForAVoucherAndAnExpenseLine()
     {
-      LoadFileStream("scan2026");
-      Host.Expect(DocumentUrl(VoucherDocument));
-      Host.Expect(DocumentUrl(ExpenseLine1));
+      Host.LoadFileStream("scan2026");
+      Host.Expect(Host.DocumentUrl(VoucherDocument));
+      Host.Expect(Host.DocumentUrl(ExpenseLine1));
       Assert.Empty(Voucher("PMV00101"));
       Assert.Empty(ExpenseLine("EXP00007", 1));
-      Assert.Equal(new[] { DocumentUrl(VoucherDocument), DocumentUrl(ExpenseLine1) }, Host.Opened());
+      Assert.Equal(new[] { Host.DocumentUrl(VoucherDocument), Host.DocumentUrl(ExpenseLine1) }, Host.Opened());
       Assert.Equal(0, Host.Server.OpenSessions);
     }
 
@@ -102,11 +88,11 @@ namespace PurchMgtImageVwGP14Addin.Tests
       Host.Load("TWO", "<EDmSetupDocumentManagement EDmOption=\"7\" />");
       Assert.Equal(new[] { "You cannot view an image for a document without a Voucher Number" }, Voucher(" "));
 
-      LoadFileStream("wrong");
+      Host.LoadFileStream("wrong");
       Assert.Contains("SearchMsg:Login refused for user gpimages", Voucher("PMV00101").Single());
       Assert.Contains(";ErrMsg:Login refused for user gpimages", ExpenseLine("EXP00007", 1).Single());
 
-      LoadFileStream("scan2026");
+      Host.LoadFileStream("scan2026");
       Assert.Contains("SearchMsg:No document found for Voucher Number .EQ. PMV09999", Voucher("PMV09999").Single());
       Assert.Contains("Result:<documents />", ExpenseLine("EXP00007", 9).Single());
       Assert.Empty(Host.Opened(false));

@@ -11,10 +11,7 @@ namespace PurchMgtImageVwGP14Addin.Tests
     [Fact]
     public void SeveralDocumentsAreListedAndADoubleClickOpensOne()
     {
-      Host.Load("TWO",
-        "<EDmSetupDocumentManagement EDmOption=\"3\" EDmTableName=\"FSDEMO\" UserId=\"gpimages\" Password=\"scan2026\" EDmUserDef1=\"80000\" />",
-        "<EDmSetup EDmServerLocation=\"" + Host.ServerLocation + "\" EDmWebSiteLocation=\"FileStream\" />",
-        "<EDmEmailAdmin DocumentType=\"1\" EDmEmailPrefix=\"http://\" />");
+      Host.LoadFileStream("scan2026");
       PurchaseManagement.Globals.IaaVchr = "EXP00007";
       PurchaseManagement.Globals.IaaSeries = 21;
       PurchaseManagement.Globals.IaaHist = false;
@@ -32,7 +29,7 @@ namespace PurchMgtImageVwGP14Addin.Tests
           "3f2a1c6e-7b41-4d0a-9c55-0e1f2a3b4c04 2026 5",
         }, list.Items.Cast<ListViewItem>().Select(i => string.Join(" ", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text))));
 
-        string url = Host.Expect("http://" + Host.ServerLocation + "/FileStream/documents/3f2a1c6e-7b41-4d0a-9c55-0e1f2a3b4c04/expense-EXP00007-2b.png");
+        string url = Host.Expect(Host.DocumentUrl("3f2a1c6e-7b41-4d0a-9c55-0e1f2a3b4c04/expense-EXP00007-2b.png"));
         list.FocusedItem = list.Items[1];
         Assert.Empty(Host.Run(() => typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { System.EventArgs.Empty })));
         Assert.Equal(new[] { url }, Host.Opened());
