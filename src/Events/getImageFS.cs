@@ -68,8 +68,8 @@ namespace PurchMgtImageVwGP14Addin.Events
           System.Windows.Forms.MessageBox.Show(errState.ToString());
         }
         eDmadmin.Close();
-        Tortezo.Service1 filed = new Tortezo.Service1();
         string WSLoc = WSPath.Trim() + "Service1.asmx";
+        Tortezo.Service1 filed = new Tortezo.Service1();
         try
         {
           filed.Url = WSLoc;
@@ -135,14 +135,15 @@ namespace PurchMgtImageVwGP14Addin.Events
                     method += k.Message;
                   }
                 }
-                else if (_ViewMultiImages.Created == false)
+                else
                 {
+                  if (_ViewMultiImages.Created) _ViewMultiImages.Close();
                   _ViewMultiImages = new ViewMultiImages(Result, WSLoc, Name, pWord, dbName);
                 }
                 _ViewMultiImages.Show();
                 _ViewMultiImages.Activate();
               }
-              else
+              else if (nodeList.Count == 1)
               {
                 Guid _id = Guid.Parse(nodeList[0].Attributes["id"].Value.ToString());
                 int year = Convert.ToInt32(nodeList[0].Attributes["year"].Value.ToString());
@@ -161,10 +162,10 @@ namespace PurchMgtImageVwGP14Addin.Events
                 method = "";
               }
             }
-            catch
+            catch (Exception k)
             {
               bool dLogin = filed.Logout(SID, ref serverMsg);
-              method = method + "Logout ServerMsg:" + serverMsg;
+              method = method + k.Message + "Logout ServerMsg:" + serverMsg;
             }
           }
         }
