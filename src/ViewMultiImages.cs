@@ -52,12 +52,14 @@ namespace PurchMgtImageVwGP14Addin
       filed.Timeout = 80000;
 
       Guid SID = filed.Login(cabinetFS.Text.Trim(), nameFS.Text.Trim(), passwordFS.Text.Trim(), ref Result, ref ErrMsg);
+      method += "LoginMsg:" + Result + "ServerMsg:" + ErrMsg;
       try
       {
         Guid _id = Guid.Parse(listView1.FocusedItem.SubItems[0].Text);
         int year = Convert.ToInt32(listView1.FocusedItem.SubItems[1].Text);
         int period = Convert.ToInt32(listView1.FocusedItem.SubItems[2].Text);
         string newPath = filed.FindSingleDocument(SID, _id, year, period, ref Result, ref ErrMsg);
+        method += "FindMsg:" + Result + "ServerMsg:" + ErrMsg;
         int serverPosition = WSLoc.IndexOf("Service1.asmx");
         string server = WSLoc.Substring(0, serverPosition);
          server=server.Trim() + newPath;
@@ -70,10 +72,12 @@ namespace PurchMgtImageVwGP14Addin
         else System.Diagnostics.Process.Start(server);
 
       }
-      catch
+      catch (Exception k)
       {
         bool dLogin = filed.Logout(SID, ref ErrMsg);
-        method = method + "Logout ServerMsg:" + ErrMsg;
+        method = method + k.Message + "Logout ServerMsg:" + ErrMsg;
+        System.Windows.Forms.MessageBox.Show(method);
+        return;
       }
       bool Login = filed.Logout(SID, ref ErrMsg);
       method = method + "Logout ServerMsg:" + ErrMsg;
