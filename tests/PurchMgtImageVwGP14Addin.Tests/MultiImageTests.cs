@@ -46,7 +46,7 @@ namespace PurchMgtImageVwGP14Addin.Tests
     }
 
     [Fact]
-    public void ADocumentThatCannotBeFoundIsReportedWithItsCause()
+    public void ADoubleClickReportsWhyTheDocumentDoesNotOpen()
     {
       Host.LoadFileStream("scan2026");
       var window = new ViewMultiImages("<documents><document id=\"3f2a1c6e-7b41-4d0a-9c55-0e1f2a3b4c03\" year=\"2026\" period=\"4\" /></documents>",
