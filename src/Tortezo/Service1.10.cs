@@ -55,12 +55,12 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         private void OnLoadAnnotationsOperationCompleted(object arg) {
             // When this member is null, nothing is raised and the result, including any error, is
             // silently discarded.
-            if ((this.u != null)) {
+            if ((this.LoadAnnotationsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are copied unchanged into the typed
                 // arguments. When Error is set, reading the results from those arguments is not
                 // meaningful.
-                this.u(this, new LoadAnnotationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LoadAnnotationsCompletedHandler(this, new LoadAnnotationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -110,9 +110,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         
         private void OnSaveAnnotationsOnRevisionAndPageOperationCompleted(object arg) {
             // When this member is null, completion is dropped without notice.
-            if ((this.v != null)) {
+            if ((this.SaveAnnotationsOnRevisionAndPageCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.v(this, new SaveAnnotationsOnRevisionAndPageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SaveAnnotationsOnRevisionAndPageCompletedHandler(this, new SaveAnnotationsOnRevisionAndPageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -154,9 +154,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         
         private void OnCopyAnnotationsToAnotherDocumentOperationCompleted(object arg) {
             // When this member is null, completion is dropped.
-            if ((this.w != null)) {
+            if ((this.CopyAnnotationsToAnotherDocumentCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.w(this, new CopyAnnotationsToAnotherDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CopyAnnotationsToAnotherDocumentCompletedHandler(this, new CopyAnnotationsToAnotherDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -204,9 +204,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         
         private void OnCopyAnnotationsToAnotherPeriodOperationCompleted(object arg) {
             // When this member is null, completion is dropped.
-            if ((this.x != null)) {
+            if ((this.CopyAnnotationsToAnotherPeriodCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.x(this, new CopyAnnotationsToAnotherPeriodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CopyAnnotationsToAnotherPeriodCompletedHandler(this, new CopyAnnotationsToAnotherPeriodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -249,9 +249,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         
         private void OnDeleteAllAnnotationsFromDocumentOperationCompleted(object arg) {
             // When this member is null, completion is dropped.
-            if ((this.y != null)) {
+            if ((this.DeleteAllAnnotationsFromDocumentCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.y(this, new DeleteAllAnnotationsFromDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteAllAnnotationsFromDocumentCompletedHandler(this, new DeleteAllAnnotationsFromDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -284,9 +284,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         
         private void OnGetAllCustomAnnotationToolsOperationCompleted(object arg) {
             // When this member is null, completion is dropped.
-            if ((this.z != null)) {
+            if ((this.GetAllCustomAnnotationToolsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.z(this, new GetAllCustomAnnotationToolsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAllCustomAnnotationToolsCompletedHandler(this, new GetAllCustomAnnotationToolsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -323,9 +323,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         
         private void OnAddNewAnnotationToolOperationCompleted(object arg) {
             // When this member is null, completion is dropped.
-            if ((this.aa != null)) {
+            if ((this.AddNewAnnotationToolCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aa(this, new AddNewAnnotationToolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddNewAnnotationToolCompletedHandler(this, new AddNewAnnotationToolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -362,9 +362,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         
         private void OnUpdateAnnotationToolOperationCompleted(object arg) {
             // When this member is null, completion is dropped.
-            if ((this.ab != null)) {
+            if ((this.UpdateAnnotationToolCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ab(this, new UpdateAnnotationToolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateAnnotationToolCompletedHandler(this, new UpdateAnnotationToolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -397,9 +397,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         
         private void OnDeleteAnnotationToolOperationCompleted(object arg) {
             // When this member is null, completion is dropped.
-            if ((this.ac != null)) {
+            if ((this.DeleteAnnotationToolCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ac(this, new DeleteAnnotationToolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteAnnotationToolCompletedHandler(this, new DeleteAnnotationToolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -459,9 +459,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         
         private void OnImportAnnotationsFileOperationCompleted(object arg) {
             // When this member is null, completion is dropped.
-            if ((this.ad != null)) {
+            if ((this.ImportAnnotationsFileCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ad(this, new ImportAnnotationsFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImportAnnotationsFileCompletedHandler(this, new ImportAnnotationsFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -507,9 +507,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         
         private void OnRemoveAllAnnotationsFromDocumentOperationCompleted(object arg) {
             // When this member is null, completion is dropped.
-            if ((this.ae != null)) {
+            if ((this.RemoveAllAnnotationsFromDocumentCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ae(this, new RemoveAllAnnotationsFromDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveAllAnnotationsFromDocumentCompletedHandler(this, new RemoveAllAnnotationsFromDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -560,9 +560,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         
         private void OnMoveDocumentPeriodOperationCompleted(object arg) {
             // When this member is null, completion is dropped.
-            if ((this.af != null)) {
+            if ((this.MoveDocumentPeriodCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.af(this, new MoveDocumentPeriodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MoveDocumentPeriodCompletedHandler(this, new MoveDocumentPeriodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -77,13 +77,13 @@ namespace PurchMgtImageVwGP14Addin.Tortezo
         /// that same thread.
         /// </summary>
         private void OnSetDocumentAlwaysCurrentOperationCompleted(object arg) {
-            // When ag is null, the result of the call, including any error, is dropped without
+            // When SetDocumentAlwaysCurrentCompletedHandler is null, the result of the call, including any error, is dropped without
             // notice.
-            if ((this.ag != null)) {
+            if ((this.SetDocumentAlwaysCurrentCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through unchanged, so a
                 // failed call surfaces through Error rather than as an exception here.
-                this.ag(this, new SetDocumentAlwaysCurrentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetDocumentAlwaysCurrentCompletedHandler(this, new SetDocumentAlwaysCurrentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -132,10 +132,10 @@ namespace PurchMgtImageVwGP14Addin.Tortezo
         }
         
         private void OnSetDocumentFolderIdOperationCompleted(object arg) {
-            // If ah is null, the completion is discarded.
-            if ((this.ah != null)) {
+            // If SetDocumentFolderIdCompletedHandler is null, the completion is discarded.
+            if ((this.SetDocumentFolderIdCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ah(this, new SetDocumentFolderIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetDocumentFolderIdCompletedHandler(this, new SetDocumentFolderIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -183,10 +183,10 @@ namespace PurchMgtImageVwGP14Addin.Tortezo
         }
         
         private void OnSetDocumentScheduleForOCROperationCompleted(object arg) {
-            // If ai is null, the completion is discarded.
-            if ((this.ai != null)) {
+            // If SetDocumentScheduleForOCRCompletedHandler is null, the completion is discarded.
+            if ((this.SetDocumentScheduleForOCRCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ai(this, new SetDocumentScheduleForOCRCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetDocumentScheduleForOCRCompletedHandler(this, new SetDocumentScheduleForOCRCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -233,10 +233,10 @@ namespace PurchMgtImageVwGP14Addin.Tortezo
         }
         
         private void OnSetDocumentCheckOutFieldsOperationCompleted(object arg) {
-            // If aj is null, the completion is discarded.
-            if ((this.aj != null)) {
+            // If SetDocumentCheckOutFieldsCompletedHandler is null, the completion is discarded.
+            if ((this.SetDocumentCheckOutFieldsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aj(this, new SetDocumentCheckOutFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetDocumentCheckOutFieldsCompletedHandler(this, new SetDocumentCheckOutFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -280,10 +280,10 @@ namespace PurchMgtImageVwGP14Addin.Tortezo
         }
         
         private void OnReloadDocumentOperationCompleted(object arg) {
-            // If ak is null, the completion is discarded.
-            if ((this.ak != null)) {
+            // If ReloadDocumentCompletedHandler is null, the completion is discarded.
+            if ((this.ReloadDocumentCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ak(this, new ReloadDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReloadDocumentCompletedHandler(this, new ReloadDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -324,10 +324,10 @@ namespace PurchMgtImageVwGP14Addin.Tortezo
         }
         
         private void OnDeleteDocumentIndexValuesOperationCompleted(object arg) {
-            // If al is null, the completion is discarded, and ServerError with it.
-            if ((this.al != null)) {
+            // If DeleteDocumentIndexValuesCompletedHandler is null, the completion is discarded, and ServerError with it.
+            if ((this.DeleteDocumentIndexValuesCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.al(this, new DeleteDocumentIndexValuesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteDocumentIndexValuesCompletedHandler(this, new DeleteDocumentIndexValuesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -372,10 +372,10 @@ namespace PurchMgtImageVwGP14Addin.Tortezo
         }
         
         private void OnAddDocumentIndexFieldOperationCompleted(object arg) {
-            // If am is null, the completion is discarded.
-            if ((this.am != null)) {
+            // If AddDocumentIndexFieldCompletedHandler is null, the completion is discarded.
+            if ((this.AddDocumentIndexFieldCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.am(this, new AddDocumentIndexFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddDocumentIndexFieldCompletedHandler(this, new AddDocumentIndexFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -420,10 +420,10 @@ namespace PurchMgtImageVwGP14Addin.Tortezo
         }
         
         private void OnReviseAuditDocumentOperationCompleted(object arg) {
-            // If an is null, the completion is discarded.
-            if ((this.an != null)) {
+            // If ReviseAuditDocumentCompletedHandler is null, the completion is discarded.
+            if ((this.ReviseAuditDocumentCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.an(this, new ReviseAuditDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReviseAuditDocumentCompletedHandler(this, new ReviseAuditDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -469,10 +469,10 @@ namespace PurchMgtImageVwGP14Addin.Tortezo
         }
         
         private void OnReviseMinorDocumentOperationCompleted(object arg) {
-            // If ao is null, the completion is discarded.
-            if ((this.ao != null)) {
+            // If ReviseMinorDocumentCompletedHandler is null, the completion is discarded.
+            if ((this.ReviseMinorDocumentCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ao(this, new ReviseMinorDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReviseMinorDocumentCompletedHandler(this, new ReviseMinorDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -506,10 +506,10 @@ namespace PurchMgtImageVwGP14Addin.Tortezo
         }
         
         private void OnCountDocumentsInIntrayFolderOperationCompleted(object arg) {
-            // If ap is null, the completion is discarded.
-            if ((this.ap != null)) {
+            // If CountDocumentsInIntrayFolderCompletedHandler is null, the completion is discarded.
+            if ((this.CountDocumentsInIntrayFolderCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ap(this, new CountDocumentsInIntrayFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CountDocumentsInIntrayFolderCompletedHandler(this, new CountDocumentsInIntrayFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -545,10 +545,10 @@ namespace PurchMgtImageVwGP14Addin.Tortezo
         }
         
         private void OnCountDocumentsInSearchIntrayFolderOperationCompleted(object arg) {
-            // If aq is null, the completion is discarded.
-            if ((this.aq != null)) {
+            // If CountDocumentsInSearchIntrayFolderCompletedHandler is null, the completion is discarded.
+            if ((this.CountDocumentsInSearchIntrayFolderCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aq(this, new CountDocumentsInSearchIntrayFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CountDocumentsInSearchIntrayFolderCompletedHandler(this, new CountDocumentsInSearchIntrayFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

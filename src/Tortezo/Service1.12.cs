@@ -58,14 +58,14 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         private void OnGetDocumentsInIntrayFolderOperationCompleted(object arg) {
             // If nothing is subscribed to the event when the call completes, the result, including
             // any Error, is silently dropped.
-            if ((this.ar != null)) {
+            if ((this.GetDocumentsInIntrayFolderCompletedHandler != null)) {
                 // The argument is always the InvokeCompletedEventArgs built by InvokeAsync, so
                 // this cast relies on the callback being registered only through InvokeAsync.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are passed through unchanged. Handlers must check them
                 // before reading Results, because the results are not usable when the call failed
                 // or was cancelled.
-                this.ar(this, new GetDocumentsInIntrayFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDocumentsInIntrayFolderCompletedHandler(this, new GetDocumentsInIntrayFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -101,9 +101,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnGetDocumentsInSearchIntrayFolderOperationCompleted(object arg) {
-            if ((this.at != null)) {
+            if ((this.GetDocumentsInSearchIntrayFolderCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.at(this, new GetDocumentsInSearchIntrayFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDocumentsInSearchIntrayFolderCompletedHandler(this, new GetDocumentsInSearchIntrayFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -146,9 +146,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnCountDocumentsInSearchOperationCompleted(object arg) {
-            if ((this.au != null)) {
+            if ((this.CountDocumentsInSearchCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.au(this, new CountDocumentsInSearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CountDocumentsInSearchCompletedHandler(this, new CountDocumentsInSearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -204,9 +204,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnGetDocumentsInSearchOperationCompleted(object arg) {
-            if ((this.av != null)) {
+            if ((this.GetDocumentsInSearchCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.av(this, new GetDocumentsInSearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDocumentsInSearchCompletedHandler(this, new GetDocumentsInSearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -253,9 +253,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnGetLinkedDocumentsOperationCompleted(object arg) {
-            if ((this.aw != null)) {
+            if ((this.GetLinkedDocumentsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aw(this, new GetLinkedDocumentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetLinkedDocumentsCompletedHandler(this, new GetLinkedDocumentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -297,9 +297,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnSearchLinkedDocumentsOperationCompleted(object arg) {
-            if ((this.ax != null)) {
+            if ((this.SearchLinkedDocumentsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ax(this, new SearchLinkedDocumentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SearchLinkedDocumentsCompletedHandler(this, new SearchLinkedDocumentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -342,9 +342,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnFindSingleDocumentOperationCompleted(object arg) {
-            if ((this.ay != null)) {
+            if ((this.FindSingleDocumentCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ay(this, new FindSingleDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FindSingleDocumentCompletedHandler(this, new FindSingleDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -383,9 +383,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnSearchSingleDocumentExUsingSessionIdOperationCompleted(object arg) {
-            if ((this.az != null)) {
+            if ((this.SearchSingleDocumentExUsingSessionIdCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.az(this, new SearchSingleDocumentExUsingSessionIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SearchSingleDocumentExUsingSessionIdCompletedHandler(this, new SearchSingleDocumentExUsingSessionIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -431,9 +431,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnSearchSingleDocumentExOperationCompleted(object arg) {
-            if ((this.ba != null)) {
+            if ((this.SearchSingleDocumentExCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ba(this, new SearchSingleDocumentExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SearchSingleDocumentExCompletedHandler(this, new SearchSingleDocumentExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -472,9 +472,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnSearchSingleDocumentOperationCompleted(object arg) {
-            if ((this.bb != null)) {
+            if ((this.SearchSingleDocumentCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bb(this, new SearchSingleDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SearchSingleDocumentCompletedHandler(this, new SearchSingleDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -506,11 +506,11 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnDeleteSingleDocumentUrlOperationCompleted(object arg) {
-            if ((this.bc != null)) {
+            if ((this.DeleteSingleDocumentUrlCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The delete completes with a plain AsyncCompletedEventArgs, which carries no
                 // Results. Handlers get only Error, Cancelled and UserState.
-                this.bc(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteSingleDocumentUrlCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -548,9 +548,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnUniversalSearchOperationCompleted(object arg) {
-            if ((this.bd != null)) {
+            if ((this.UniversalSearchCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bd(this, new UniversalSearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UniversalSearchCompletedHandler(this, new UniversalSearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -40,9 +40,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         private void OnUniversalSearch2OperationCompleted(object arg) {
             // If nothing is subscribed to the completion event, the results and any error are
             // silently discarded.
-            if ((this.be != null)) {
+            if ((this.UniversalSearch2CompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.be(this, new UniversalSearch2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UniversalSearch2CompletedHandler(this, new UniversalSearch2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -98,9 +98,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// positions the synchronous method uses.
         /// </summary>
         private void OnImportAndIndexExOperationCompleted(object arg) {
-            if ((this.bf != null)) {
+            if ((this.ImportAndIndexExCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bf(this, new ImportAndIndexExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImportAndIndexExCompletedHandler(this, new ImportAndIndexExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -153,9 +153,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// error from the server are lost.
         /// </summary>
         private void OnUniversalReIndexDocumentOperationCompleted(object arg) {
-            if ((this.bg != null)) {
+            if ((this.UniversalReIndexDocumentCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bg(this, new UniversalReIndexDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UniversalReIndexDocumentCompletedHandler(this, new UniversalReIndexDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -219,9 +219,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// StartDocumentDownloadCompletedEventArgs, never through the by-value arguments passed in.
         /// </summary>
         private void OnStartDocumentDownloadOperationCompleted(object arg) {
-            if ((this.bh != null)) {
+            if ((this.StartDocumentDownloadCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bh(this, new StartDocumentDownloadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.StartDocumentDownloadCompletedHandler(this, new StartDocumentDownloadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -261,9 +261,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// If there is no subscriber, the completed result is dropped.
         /// </summary>
         private void OnGetCabinetMetadataInfoOperationCompleted(object arg) {
-            if ((this.bi != null)) {
+            if ((this.GetCabinetMetadataInfoCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bi(this, new GetCabinetMetadataInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCabinetMetadataInfoCompletedHandler(this, new GetCabinetMetadataInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -311,9 +311,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// Error before reading results.
         /// </summary>
         private void OnGetChildListItemsOperationCompleted(object arg) {
-            if ((this.bj != null)) {
+            if ((this.GetChildListItemsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bj(this, new GetChildListItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetChildListItemsCompletedHandler(this, new GetChildListItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -362,9 +362,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// The imported document reaches the caller only through ImportToIntrayCompleted.
         /// </summary>
         private void OnImportToIntrayOperationCompleted(object arg) {
-            if ((this.bk != null)) {
+            if ((this.ImportToIntrayCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bk(this, new ImportToIntrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImportToIntrayCompletedHandler(this, new ImportToIntrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -415,9 +415,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// Errors from the server call are passed in the event args and not thrown.
         /// </summary>
         private void OnImportToIntray2OperationCompleted(object arg) {
-            if ((this.bl != null)) {
+            if ((this.ImportToIntray2CompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bl(this, new ImportToIntray2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImportToIntray2CompletedHandler(this, new ImportToIntray2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -470,9 +470,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// Without a subscriber, the new revision document returned is discarded.
         /// </summary>
         private void OnUpdateImageFileAndMajorRevisionOperationCompleted(object arg) {
-            if ((this.bm != null)) {
+            if ((this.UpdateImageFileAndMajorRevisionCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bm(this, new UpdateImageFileAndMajorRevisionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateImageFileAndMajorRevisionCompletedHandler(this, new UpdateImageFileAndMajorRevisionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -527,9 +527,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// The handler must check Error before reading results.
         /// </summary>
         private void OnGetDocumentAssetFilesInfoOperationCompleted(object arg) {
-            if ((this.bn != null)) {
+            if ((this.GetDocumentAssetFilesInfoCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bn(this, new GetDocumentAssetFilesInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDocumentAssetFilesInfoCompletedHandler(this, new GetDocumentAssetFilesInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -567,9 +567,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// Messages arrive only through GetUserInboxMessagesCompleted.
         /// </summary>
         private void OnGetUserInboxMessagesOperationCompleted(object arg) {
-            if ((this.bo != null)) {
+            if ((this.GetUserInboxMessagesCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bo(this, new GetUserInboxMessagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUserInboxMessagesCompletedHandler(this, new GetUserInboxMessagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -608,9 +608,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// If nothing is subscribed, the message list is dropped.
         /// </summary>
         private void OnGetUserSentItemsMessagesOperationCompleted(object arg) {
-            if ((this.bp != null)) {
+            if ((this.GetUserSentItemsMessagesCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bp(this, new GetUserSentItemsMessagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUserSentItemsMessagesCompletedHandler(this, new GetUserSentItemsMessagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -80,10 +80,10 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// them before reading results.
         /// </summary>
         private void OnUpdateDocumentAttachmentOperationCompleted(object arg) {
-            // When cf is null, the finished call's results are dropped silently.
-            if ((this.cf != null)) {
+            // When UpdateDocumentAttachmentCompletedHandler is null, the finished call's results are dropped silently.
+            if ((this.UpdateDocumentAttachmentCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cf(this, new UpdateDocumentAttachmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateDocumentAttachmentCompletedHandler(this, new UpdateDocumentAttachmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -137,10 +137,10 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnCopyDocumentAttachmentsToIntrayOperationCompleted(object arg) {
-            // When cg is null, the completed call is discarded.
-            if ((this.cg != null)) {
+            // When CopyDocumentAttachmentsToIntrayCompletedHandler is null, the completed call is discarded.
+            if ((this.CopyDocumentAttachmentsToIntrayCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cg(this, new CopyDocumentAttachmentsToIntrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CopyDocumentAttachmentsToIntrayCompletedHandler(this, new CopyDocumentAttachmentsToIntrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -180,10 +180,10 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnNumericIndexValueExistsOperationCompleted(object arg) {
-            // When ch is null, the result of the background call is lost.
-            if ((this.ch != null)) {
+            // When NumericIndexValueExistsCompletedHandler is null, the result of the background call is lost.
+            if ((this.NumericIndexValueExistsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ch(this, new NumericIndexValueExistsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NumericIndexValueExistsCompletedHandler(this, new NumericIndexValueExistsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -218,10 +218,10 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnGetAllAutoNumbersOperationCompleted(object arg) {
-            // When ci is null, nothing is raised.
-            if ((this.ci != null)) {
+            // When GetAllAutoNumbersCompletedHandler is null, nothing is raised.
+            if ((this.GetAllAutoNumbersCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ci(this, new GetAllAutoNumbersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAllAutoNumbersCompletedHandler(this, new GetAllAutoNumbersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -258,11 +258,11 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnGetNextAutoNumberOperationCompleted(object arg) {
-            // When cj is null, the number handed out by the background call never reaches the
+            // When GetNextAutoNumberCompletedHandler is null, the number handed out by the background call never reaches the
             // caller.
-            if ((this.cj != null)) {
+            if ((this.GetNextAutoNumberCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cj(this, new GetNextAutoNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetNextAutoNumberCompletedHandler(this, new GetNextAutoNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -294,10 +294,10 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnGetAllDiaryEventTypesOperationCompleted(object arg) {
-            // When ck is null, the result is discarded.
-            if ((this.ck != null)) {
+            // When GetAllDiaryEventTypesCompletedHandler is null, the result is discarded.
+            if ((this.GetAllDiaryEventTypesCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ck(this, new GetAllDiaryEventTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAllDiaryEventTypesCompletedHandler(this, new GetAllDiaryEventTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -330,10 +330,10 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnGetAllDiaryEventsOperationCompleted(object arg) {
-            // When cl is null, the result is discarded.
-            if ((this.cl != null)) {
+            // When GetAllDiaryEventsCompletedHandler is null, the result is discarded.
+            if ((this.GetAllDiaryEventsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cl(this, new GetAllDiaryEventsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAllDiaryEventsCompletedHandler(this, new GetAllDiaryEventsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -371,10 +371,10 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnGetDiaryEventsForUserOperationCompleted(object arg) {
-            // When cm is null, the result is discarded.
-            if ((this.cm != null)) {
+            // When GetDiaryEventsForUserCompletedHandler is null, the result is discarded.
+            if ((this.GetDiaryEventsForUserCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cm(this, new GetDiaryEventsForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDiaryEventsForUserCompletedHandler(this, new GetDiaryEventsForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -416,10 +416,10 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnGetDiaryEventConflictsOperationCompleted(object arg) {
-            // When cn is null, the conflict list from the background call is discarded.
-            if ((this.cn != null)) {
+            // When GetDiaryEventConflictsCompletedHandler is null, the conflict list from the background call is discarded.
+            if ((this.GetDiaryEventConflictsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cn(this, new GetDiaryEventConflictsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDiaryEventConflictsCompletedHandler(this, new GetDiaryEventConflictsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -456,10 +456,10 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnAddNewDiaryEventOperationCompleted(object arg) {
-            // When co is null, any error from the background add is not reported to the caller.
-            if ((this.co != null)) {
+            // When AddNewDiaryEventCompletedHandler is null, any error from the background add is not reported to the caller.
+            if ((this.AddNewDiaryEventCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.co(this, new AddNewDiaryEventCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddNewDiaryEventCompletedHandler(this, new AddNewDiaryEventCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -490,10 +490,10 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnAutoSnoozeDiaryEventOperationCompleted(object arg) {
-            // When cp is null, the outcome of the snooze is discarded.
-            if ((this.cp != null)) {
+            // When AutoSnoozeDiaryEventCompletedHandler is null, the outcome of the snooze is discarded.
+            if ((this.AutoSnoozeDiaryEventCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cp(this, new AutoSnoozeDiaryEventCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AutoSnoozeDiaryEventCompletedHandler(this, new AutoSnoozeDiaryEventCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -524,10 +524,10 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnUpdateDiaryEventOperationCompleted(object arg) {
-            // When cq is null, the outcome of the update is discarded.
-            if ((this.cq != null)) {
+            // When UpdateDiaryEventCompletedHandler is null, the outcome of the update is discarded.
+            if ((this.UpdateDiaryEventCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cq(this, new UpdateDiaryEventCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateDiaryEventCompletedHandler(this, new UpdateDiaryEventCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -561,10 +561,10 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnDiaryDeleteEventGroupOperationCompleted(object arg) {
-            // When cr is null, the outcome of the delete is discarded.
-            if ((this.cr != null)) {
+            // When DiaryDeleteEventGroupCompletedHandler is null, the outcome of the delete is discarded.
+            if ((this.DiaryDeleteEventGroupCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cr(this, new DiaryDeleteEventGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DiaryDeleteEventGroupCompletedHandler(this, new DiaryDeleteEventGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

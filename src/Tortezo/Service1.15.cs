@@ -59,11 +59,11 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// cancellation, are dropped without notice.
         /// </summary>
         private void OnDiaryMarkEventGroupRepeatedOperationCompleted(object arg) {
-            if ((this.cs != null)) {
+            if ((this.DiaryMarkEventGroupRepeatedCompletedHandler != null)) {
                 // The cast holds because InvokeAsync always passes InvokeCompletedEventArgs to
                 // this callback.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cs(this, new DiaryMarkEventGroupRepeatedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DiaryMarkEventGroupRepeatedCompletedHandler(this, new DiaryMarkEventGroupRepeatedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -106,9 +106,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnGetDocumentLinksOperationCompleted(object arg) {
-            if ((this.ct != null)) {
+            if ((this.GetDocumentLinksCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ct(this, new GetDocumentLinksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDocumentLinksCompletedHandler(this, new GetDocumentLinksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -150,9 +150,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnAddToDocumentLinksOperationCompleted(object arg) {
-            if ((this.cu != null)) {
+            if ((this.AddToDocumentLinksCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cu(this, new AddToDocumentLinksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddToDocumentLinksCompletedHandler(this, new AddToDocumentLinksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -185,9 +185,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnDeleteDocumentLinksOperationCompleted(object arg) {
-            if ((this.cv != null)) {
+            if ((this.DeleteDocumentLinksCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cv(this, new DeleteDocumentLinksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteDocumentLinksCompletedHandler(this, new DeleteDocumentLinksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -219,9 +219,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnGetAllWorkflowsOperationCompleted(object arg) {
-            if ((this.cw != null)) {
+            if ((this.GetAllWorkflowsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cw(this, new GetAllWorkflowsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAllWorkflowsCompletedHandler(this, new GetAllWorkflowsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -277,9 +277,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// synchronous call.
         /// </summary>
         private void OnGetWorkflowAssignmentsForDocumentOperationCompleted(object arg) {
-            if ((this.cx != null)) {
+            if ((this.GetWorkflowAssignmentsForDocumentCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cx(this, new GetWorkflowAssignmentsForDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetWorkflowAssignmentsForDocumentCompletedHandler(this, new GetWorkflowAssignmentsForDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -319,9 +319,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnGetWorkflowAssignmentsForUserOperationCompleted(object arg) {
-            if ((this.cy != null)) {
+            if ((this.GetWorkflowAssignmentsForUserCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cy(this, new GetWorkflowAssignmentsForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetWorkflowAssignmentsForUserCompletedHandler(this, new GetWorkflowAssignmentsForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -362,9 +362,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnGetWorkflowAssignmentsForWorkflowAndUserOperationCompleted(object arg) {
-            if ((this.cz != null)) {
+            if ((this.GetWorkflowAssignmentsForWorkflowAndUserCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cz(this, new GetWorkflowAssignmentsForWorkflowAndUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetWorkflowAssignmentsForWorkflowAndUserCompletedHandler(this, new GetWorkflowAssignmentsForWorkflowAndUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -407,9 +407,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnDeleteWorkflowAssignmentsForDocumentOperationCompleted(object arg) {
-            if ((this.da != null)) {
+            if ((this.DeleteWorkflowAssignmentsForDocumentCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.da(this, new DeleteWorkflowAssignmentsForDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteWorkflowAssignmentsForDocumentCompletedHandler(this, new DeleteWorkflowAssignmentsForDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -458,9 +458,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnSetDocumentWorkflowTaskStatusOperationCompleted(object arg) {
-            if ((this.db != null)) {
+            if ((this.SetDocumentWorkflowTaskStatusCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.db(this, new SetDocumentWorkflowTaskStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetDocumentWorkflowTaskStatusCompletedHandler(this, new SetDocumentWorkflowTaskStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -517,9 +517,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// same positions as in the synchronous call.
         /// </summary>
         private void OnAssignWorkflowTaskOperationCompleted(object arg) {
-            if ((this.dc != null)) {
+            if ((this.AssignWorkflowTaskCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dc(this, new AssignWorkflowTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AssignWorkflowTaskCompletedHandler(this, new AssignWorkflowTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -23,14 +23,14 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// needed.
         /// </summary>
         private void OnCountOverdueWorkflowTasksForUserOperationCompleted(object arg) {
-            // If dd is null, the finished call's results, error and cancel flag are dropped
+            // If CountOverdueWorkflowTasksForUserCompletedHandler is null, the finished call's results, error and cancel flag are dropped
             // without any notice, so a failed async call goes unseen unless something has been
             // assigned here.
-            if ((this.dd != null)) {
+            if ((this.CountOverdueWorkflowTasksForUserCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed on unchanged, with this proxy
                 // as sender; a handler must check Error and Cancelled before trusting the results.
-                this.dd(this, new CountOverdueWorkflowTasksForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CountOverdueWorkflowTasksForUserCompletedHandler(this, new CountOverdueWorkflowTasksForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -83,12 +83,12 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         
         /// <summary>
         /// Turns the generic completion into UploadTempFileCompletedEventArgs and passes it on only
-        /// when de is set; otherwise the outcome is discarded.
+        /// when UploadTempFileCompletedHandler is set; otherwise the outcome is discarded.
         /// </summary>
         private void OnUploadTempFileOperationCompleted(object arg) {
-            if ((this.de != null)) {
+            if ((this.UploadTempFileCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.de(this, new UploadTempFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UploadTempFileCompletedHandler(this, new UploadTempFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -142,13 +142,13 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         /// <summary>
-        /// Forwards the completion to df when it is set, wrapping the raw reply in the operation's
+        /// Forwards the completion to PrepareToDownloadContainerItemCompletedHandler when it is set, wrapping the raw reply in the operation's
         /// typed args.
         /// </summary>
         private void OnPrepareToDownloadContainerItemOperationCompleted(object arg) {
-            if ((this.df != null)) {
+            if ((this.PrepareToDownloadContainerItemCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.df(this, new PrepareToDownloadContainerItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.PrepareToDownloadContainerItemCompletedHandler(this, new PrepareToDownloadContainerItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -201,13 +201,13 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         /// <summary>
-        /// Wraps the reply in DownloadFileChunkCompletedEventArgs and calls dg only when it is
+        /// Wraps the reply in DownloadFileChunkCompletedEventArgs and calls DownloadFileChunkCompletedHandler only when it is
         /// non-null.
         /// </summary>
         private void OnDownloadFileChunkOperationCompleted(object arg) {
-            if ((this.dg != null)) {
+            if ((this.DownloadFileChunkCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dg(this, new DownloadFileChunkCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DownloadFileChunkCompletedHandler(this, new DownloadFileChunkCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -258,13 +258,13 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         /// <summary>
-        /// Passes AF_ExtractImagesCompletedEventArgs to dh only if it is set, with this proxy as
+        /// Passes AF_ExtractImagesCompletedEventArgs to AF_ExtractImagesCompletedHandler only if it is set, with this proxy as
         /// sender.
         /// </summary>
         private void OnAF_ExtractImagesOperationCompleted(object arg) {
-            if ((this.dh != null)) {
+            if ((this.AF_ExtractImagesCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dh(this, new AF_ExtractImagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AF_ExtractImagesCompletedHandler(this, new AF_ExtractImagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -314,13 +314,13 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         /// <summary>
-        /// Hands the wrapped completion to di when it is set; if it is null, the search result is
+        /// Hands the wrapped completion to AF_SearchDocumentCompletedHandler when it is set; if it is null, the search result is
         /// dropped.
         /// </summary>
         private void OnAF_SearchDocumentOperationCompleted(object arg) {
-            if ((this.di != null)) {
+            if ((this.AF_SearchDocumentCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.di(this, new AF_SearchDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AF_SearchDocumentCompletedHandler(this, new AF_SearchDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -372,12 +372,12 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         /// <summary>
-        /// Invokes dj with the typed args only when it is non-null.
+        /// Invokes AF_SearchDocument2CompletedHandler with the typed args only when it is non-null.
         /// </summary>
         private void OnAF_SearchDocument2OperationCompleted(object arg) {
-            if ((this.dj != null)) {
+            if ((this.AF_SearchDocument2CompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dj(this, new AF_SearchDocument2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AF_SearchDocument2CompletedHandler(this, new AF_SearchDocument2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -426,12 +426,12 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
 
         /// <summary>
-        /// Forwards the login completion to dk only when it is set.
+        /// Forwards the login completion to ROM_LoginCompletedHandler only when it is set.
         /// </summary>
         private void OnROM_LoginOperationCompleted(object arg) {
-            if ((this.dk != null)) {
+            if ((this.ROM_LoginCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dk(this, new ROM_LoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ROM_LoginCompletedHandler(this, new ROM_LoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -471,12 +471,12 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
 
         /// <summary>
-        /// Passes ROM_LogoutCompletedEventArgs to dl when it is non-null.
+        /// Passes ROM_LogoutCompletedEventArgs to ROM_LogoutCompletedHandler when it is non-null.
         /// </summary>
         private void OnROM_LogoutOperationCompleted(object arg) {
-            if ((this.dl != null)) {
+            if ((this.ROM_LogoutCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dl(this, new ROM_LogoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ROM_LogoutCompletedHandler(this, new ROM_LogoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -519,12 +519,12 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
 
         /// <summary>
-        /// Calls dm with the typed args when it is set.
+        /// Calls ROM_CabinetsCompletedHandler with the typed args when it is set.
         /// </summary>
         private void OnROM_CabinetsOperationCompleted(object arg) {
-            if ((this.dm != null)) {
+            if ((this.ROM_CabinetsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dm(this, new ROM_CabinetsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ROM_CabinetsCompletedHandler(this, new ROM_CabinetsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -581,12 +581,12 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
 
         /// <summary>
-        /// Forwards the search completion to dn only when it is non-null.
+        /// Forwards the search completion to ROM_SearchCompletedHandler only when it is non-null.
         /// </summary>
         private void OnROM_SearchOperationCompleted(object arg) {
-            if ((this.dn != null)) {
+            if ((this.ROM_SearchCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dn(this, new ROM_SearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ROM_SearchCompletedHandler(this, new ROM_SearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -649,12 +649,12 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
 
         /// <summary>
-        /// Wraps the reply and calls dp only when it is set.
+        /// Wraps the reply and calls ROM_StartDownloadCompletedHandler only when it is set.
         /// </summary>
         private void OnROM_StartDownloadOperationCompleted(object arg) {
-            if ((this.dp != null)) {
+            if ((this.ROM_StartDownloadCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dp(this, new ROM_StartDownloadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ROM_StartDownloadCompletedHandler(this, new ROM_StartDownloadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -699,12 +699,12 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
 
         /// <summary>
-        /// Passes TransGlobal_LoginCompletedEventArgs to dq when it is non-null.
+        /// Passes TransGlobal_LoginCompletedEventArgs to TransGlobal_LoginCompletedHandler when it is non-null.
         /// </summary>
         private void OnTransGlobal_LoginOperationCompleted(object arg) {
-            if ((this.dq != null)) {
+            if ((this.TransGlobal_LoginCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dq(this, new TransGlobal_LoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.TransGlobal_LoginCompletedHandler(this, new TransGlobal_LoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -744,13 +744,13 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
 
         /// <summary>
-        /// Invokes dr with the typed args only when it is set; otherwise the logout outcome is
+        /// Invokes TransGlobal_LogoutCompletedHandler with the typed args only when it is set; otherwise the logout outcome is
         /// discarded.
         /// </summary>
         private void OnTransGlobal_LogoutOperationCompleted(object arg) {
-            if ((this.dr != null)) {
+            if ((this.TransGlobal_LogoutCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dr(this, new TransGlobal_LogoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.TransGlobal_LogoutCompletedHandler(this, new TransGlobal_LogoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

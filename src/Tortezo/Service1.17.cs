@@ -44,9 +44,9 @@ public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProt
     }
     
     private void OnGetAllGroupsOperationCompleted(object arg) {
-        if ((this.eh != null)) {
+        if ((this.GetAllGroupsCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.eh(this, new GetAllGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.GetAllGroupsCompletedHandler(this, new GetAllGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -77,9 +77,9 @@ public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProt
     }
     
     private void OnChangeCurrentUsersEMailAddressOperationCompleted(object arg) {
-        if ((this.ei != null)) {
+        if ((this.ChangeCurrentUsersEMailAddressCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ei(this, new ChangeCurrentUsersEMailAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.ChangeCurrentUsersEMailAddressCompletedHandler(this, new ChangeCurrentUsersEMailAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -109,9 +109,9 @@ public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProt
     }
     
     private void OnGetAllUserGroupsOperationCompleted(object arg) {
-        if ((this.ej != null)) {
+        if ((this.GetAllUserGroupsCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ej(this, new GetAllUserGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.GetAllUserGroupsCompletedHandler(this, new GetAllUserGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -141,9 +141,9 @@ public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProt
     }
     
     private void OnGetAllFolderGroupsOperationCompleted(object arg) {
-        if ((this.ek != null)) {
+        if ((this.GetAllFolderGroupsCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ek(this, new GetAllFolderGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.GetAllFolderGroupsCompletedHandler(this, new GetAllFolderGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -174,9 +174,9 @@ public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProt
     }
     
     private void OnCalculateCurrentUserRBACPermissionsOperationCompleted(object arg) {
-        if ((this.el != null)) {
+        if ((this.CalculateCurrentUserRBACPermissionsCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.el(this, new CalculateCurrentUserRBACPermissionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.CalculateCurrentUserRBACPermissionsCompletedHandler(this, new CalculateCurrentUserRBACPermissionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -206,9 +206,9 @@ public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProt
     }
     
     private void OnGetAllRolesSerializedOperationCompleted(object arg) {
-        if ((this.em != null)) {
+        if ((this.GetAllRolesSerializedCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.em(this, new GetAllRolesSerializedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.GetAllRolesSerializedCompletedHandler(this, new GetAllRolesSerializedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -238,9 +238,9 @@ public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProt
     }
     
     private void OnGetAllFoldersOperationCompleted(object arg) {
-        if ((this.en != null)) {
+        if ((this.GetAllFoldersCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.en(this, new GetAllFoldersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.GetAllFoldersCompletedHandler(this, new GetAllFoldersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -270,9 +270,9 @@ public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProt
     }
     
     private void OnGetCurrentUsersIntraysOperationCompleted(object arg) {
-        if ((this.eo != null)) {
+        if ((this.GetCurrentUsersIntraysCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.eo(this, new GetCurrentUsersIntraysCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.GetCurrentUsersIntraysCompletedHandler(this, new GetCurrentUsersIntraysCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -302,9 +302,9 @@ public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProt
     }
     
     private void OnGetOtherUsersIntraysOperationCompleted(object arg) {
-        if ((this.ep != null)) {
+        if ((this.GetOtherUsersIntraysCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ep(this, new GetOtherUsersIntraysCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.GetOtherUsersIntraysCompletedHandler(this, new GetOtherUsersIntraysCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -347,9 +347,9 @@ public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProt
     }
     
     private void OnInsertSubIntrayOperationCompleted(object arg) {
-        if ((this.eq != null)) {
+        if ((this.InsertSubIntrayCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.eq(this, new InsertSubIntrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.InsertSubIntrayCompletedHandler(this, new InsertSubIntrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -383,9 +383,9 @@ public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProt
     }
     
     private void OnRenameIntrayOperationCompleted(object arg) {
-        if ((this.er != null)) {
+        if ((this.RenameIntrayCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.er(this, new RenameIntrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.RenameIntrayCompletedHandler(this, new RenameIntrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -418,9 +418,9 @@ public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProt
     }
     
     private void OnShareIntrayOperationCompleted(object arg) {
-        if ((this.es != null)) {
+        if ((this.ShareIntrayCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.es(this, new ShareIntrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.ShareIntrayCompletedHandler(this, new ShareIntrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -451,9 +451,9 @@ public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProt
     }
     
     private void OnDeleteIntrayAndContentsOperationCompleted(object arg) {
-        if ((this.et != null)) {
+        if ((this.DeleteIntrayAndContentsCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.et(this, new DeleteIntrayAndContentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.DeleteIntrayAndContentsCompletedHandler(this, new DeleteIntrayAndContentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -485,9 +485,9 @@ public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProt
     }
     
     private void OnGetMetadataFieldsOperationCompleted(object arg) {
-        if ((this.eu != null)) {
+        if ((this.GetMetadataFieldsCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.eu(this, new GetMetadataFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.GetMetadataFieldsCompletedHandler(this, new GetMetadataFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     

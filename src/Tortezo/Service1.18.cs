@@ -29,13 +29,13 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         private void OnUpdateMetadataListItemsOperationCompleted(object arg) {
             // With no subscriber the outcome is dropped without notice, including any exception
             // held in Error. The check also keeps a null delegate from being invoked.
-            if ((this.ev != null)) {
+            if ((this.UpdateMetadataListItemsCompletedHandler != null)) {
                 // The cast holds because InvokeAsync passes its callback an
                 // InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed on whole, with the return value first and then the ref
                 // parameters. The typed event args rely on that positional layout.
-                this.ev(this, new UpdateMetadataListItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateMetadataListItemsCompletedHandler(this, new UpdateMetadataListItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -94,9 +94,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// holds only ServerError.
         /// </summary>
         private void OnSetMetadataFieldIsIndexedOperationCompleted(object arg) {
-            if ((this.ew != null)) {
+            if ((this.SetMetadataFieldIsIndexedCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ew(this, new SetMetadataFieldIsIndexedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetMetadataFieldIsIndexedCompletedHandler(this, new SetMetadataFieldIsIndexedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -147,9 +147,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// Forms controls directly. The event args wrap the names and the error together.
         /// </summary>
         private void OnGetCurrentUserRBACCabinetNamesOperationCompleted(object arg) {
-            if ((this.ex != null)) {
+            if ((this.GetCurrentUserRBACCabinetNamesCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ex(this, new GetCurrentUserRBACCabinetNamesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCurrentUserRBACCabinetNamesCompletedHandler(this, new GetCurrentUserRBACCabinetNamesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -201,9 +201,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// Forwards the audit result. Results holds only ServerError.
         /// </summary>
         private void OnInsertAuditEntryOperationCompleted(object arg) {
-            if ((this.ey != null)) {
+            if ((this.InsertAuditEntryCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ey(this, new InsertAuditEntryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertAuditEntryCompletedHandler(this, new InsertAuditEntryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

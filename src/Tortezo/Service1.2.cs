@@ -4,90 +4,90 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
     using System.Xml.Serialization;
 
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        private HasDocumentRetentionLicenseCompletedEventHandler d;
+        private HasDocumentRetentionLicenseCompletedEventHandler HasDocumentRetentionLicenseCompletedHandler;
         
-        private HasBasicRBACLicenseCompletedEventHandler f;
+        private HasBasicRBACLicenseCompletedEventHandler HasBasicRBACLicenseCompletedHandler;
         
-        private HasAdvancedRBACLicenseCompletedEventHandler g;
+        private HasAdvancedRBACLicenseCompletedEventHandler HasAdvancedRBACLicenseCompletedHandler;
         
-        private GetClassificationsListCompletedEventHandler h;
+        private GetClassificationsListCompletedEventHandler GetClassificationsListCompletedHandler;
         
-        private GetFieldFiltersListCompletedEventHandler i;
+        private GetFieldFiltersListCompletedEventHandler GetFieldFiltersListCompletedHandler;
         
-        private ListData_GetListCompletedEventHandler j;
+        private ListData_GetListCompletedEventHandler ListData_GetListCompletedHandler;
         
-        private ListData_AddNewItemsCompletedEventHandler k;
+        private ListData_AddNewItemsCompletedEventHandler ListData_AddNewItemsCompletedHandler;
         
-        private ListData_RenameItemCompletedEventHandler l;
+        private ListData_RenameItemCompletedEventHandler ListData_RenameItemCompletedHandler;
         
-        private ListData_DeleteItemsCompletedEventHandler m;
+        private ListData_DeleteItemsCompletedEventHandler ListData_DeleteItemsCompletedHandler;
         
-        private ListData_ReloadListCompletedEventHandler n;
+        private ListData_ReloadListCompletedEventHandler ListData_ReloadListCompletedHandler;
         
-        private ListData_ReplaceListCompletedEventHandler o;
+        private ListData_ReplaceListCompletedEventHandler ListData_ReplaceListCompletedHandler;
         
-        private ListData_RestoreFromExternalDataSourceCompletedEventHandler p;
+        private ListData_RestoreFromExternalDataSourceCompletedEventHandler ListData_RestoreFromExternalDataSourceCompletedHandler;
         
-        private ObraLiaMAPS_IsInstalledCompletedEventHandler q;
+        private ObraLiaMAPS_IsInstalledCompletedEventHandler ObraLiaMAPS_IsInstalledCompletedHandler;
         
-        private ObraLiaMAPS_EnsureMAPSDataLoadedCompletedEventHandler r;
+        private ObraLiaMAPS_EnsureMAPSDataLoadedCompletedEventHandler ObraLiaMAPS_EnsureMAPSDataLoadedCompletedHandler;
         
-        private ObraLiaMAPS_FindMatchingRecordsCompletedEventHandler s;
+        private ObraLiaMAPS_FindMatchingRecordsCompletedEventHandler ObraLiaMAPS_FindMatchingRecordsCompletedHandler;
         
-        private GetWindowsPrincipalCompletedEventHandler t;
+        private GetWindowsPrincipalCompletedEventHandler GetWindowsPrincipalCompletedHandler;
         
-        private LoadAnnotationsCompletedEventHandler u;
+        private LoadAnnotationsCompletedEventHandler LoadAnnotationsCompletedHandler;
         
-        private SaveAnnotationsOnRevisionAndPageCompletedEventHandler v;
+        private SaveAnnotationsOnRevisionAndPageCompletedEventHandler SaveAnnotationsOnRevisionAndPageCompletedHandler;
         
-        private CopyAnnotationsToAnotherDocumentCompletedEventHandler w;
+        private CopyAnnotationsToAnotherDocumentCompletedEventHandler CopyAnnotationsToAnotherDocumentCompletedHandler;
         
-        private CopyAnnotationsToAnotherPeriodCompletedEventHandler x;
+        private CopyAnnotationsToAnotherPeriodCompletedEventHandler CopyAnnotationsToAnotherPeriodCompletedHandler;
         
-        private DeleteAllAnnotationsFromDocumentCompletedEventHandler y;
+        private DeleteAllAnnotationsFromDocumentCompletedEventHandler DeleteAllAnnotationsFromDocumentCompletedHandler;
         
-        private GetAllCustomAnnotationToolsCompletedEventHandler z;
+        private GetAllCustomAnnotationToolsCompletedEventHandler GetAllCustomAnnotationToolsCompletedHandler;
         
-        private AddNewAnnotationToolCompletedEventHandler aa;
+        private AddNewAnnotationToolCompletedEventHandler AddNewAnnotationToolCompletedHandler;
         
-        private UpdateAnnotationToolCompletedEventHandler ab;
+        private UpdateAnnotationToolCompletedEventHandler UpdateAnnotationToolCompletedHandler;
         
         /// <remarks/>
         public event HasDocumentRetentionLicenseCompletedEventHandler HasDocumentRetentionLicenseCompleted {
             // Adding the same handler twice subscribes it twice, so it runs twice per completion.
             // Remove once for each add to unsubscribe it fully.
-            add { d += value; }
+            add { HasDocumentRetentionLicenseCompletedHandler += value; }
             // Removing a handler that is not subscribed changes nothing and throws nothing. When
             // several copies are present, only the most recently added one is removed.
-            remove { d -= value; }
+            remove { HasDocumentRetentionLicenseCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event HasBasicRBACLicenseCompletedEventHandler HasBasicRBACLicenseCompleted {
             // Each accessor pair must read and write the same backing delegate. Removing from a
             // different one than was added to would leave the handler subscribed.
-            add { f += value; }
+            add { HasBasicRBACLicenseCompletedHandler += value; }
             // Removing the last handler sets the backing delegate back to null, so whatever raises
             // the event must handle a null delegate.
-            remove { f -= value; }
+            remove { HasBasicRBACLicenseCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event HasAdvancedRBACLicenseCompletedEventHandler HasAdvancedRBACLicenseCompleted {
-            add { g += value; }
-            remove { g -= value; }
+            add { HasAdvancedRBACLicenseCompletedHandler += value; }
+            remove { HasAdvancedRBACLicenseCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event GetClassificationsListCompletedEventHandler GetClassificationsListCompleted {
-            add { h += value; }
-            remove { h -= value; }
+            add { GetClassificationsListCompletedHandler += value; }
+            remove { GetClassificationsListCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event GetFieldFiltersListCompletedEventHandler GetFieldFiltersListCompleted {
-            add { i += value; }
-            remove { i -= value; }
+            add { GetFieldFiltersListCompletedHandler += value; }
+            remove { GetFieldFiltersListCompletedHandler -= value; }
         }
 
         /// <remarks/>
@@ -95,123 +95,123 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
             // Delegate combination builds a new invocation list instead of changing the old one.
             // An invocation already under way still calls the handlers that were subscribed when
             // it started.
-            add { j += value; }
+            add { ListData_GetListCompletedHandler += value; }
             // A handler removed while an invocation is under way may still be called once by that
             // invocation.
-            remove { j -= value; }
+            remove { ListData_GetListCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event ListData_AddNewItemsCompletedEventHandler ListData_AddNewItemsCompleted {
-            add { k += value; }
-            remove { k -= value; }
+            add { ListData_AddNewItemsCompletedHandler += value; }
+            remove { ListData_AddNewItemsCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event ListData_RenameItemCompletedEventHandler ListData_RenameItemCompleted {
-            add { l += value; }
-            remove { l -= value; }
+            add { ListData_RenameItemCompletedHandler += value; }
+            remove { ListData_RenameItemCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event ListData_DeleteItemsCompletedEventHandler ListData_DeleteItemsCompleted {
-            add { m += value; }
-            remove { m -= value; }
+            add { ListData_DeleteItemsCompletedHandler += value; }
+            remove { ListData_DeleteItemsCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event ListData_ReloadListCompletedEventHandler ListData_ReloadListCompleted {
-            add { n += value; }
-            remove { n -= value; }
+            add { ListData_ReloadListCompletedHandler += value; }
+            remove { ListData_ReloadListCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event ListData_ReplaceListCompletedEventHandler ListData_ReplaceListCompleted {
-            add { o += value; }
-            remove { o -= value; }
+            add { ListData_ReplaceListCompletedHandler += value; }
+            remove { ListData_ReplaceListCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event ListData_RestoreFromExternalDataSourceCompletedEventHandler ListData_RestoreFromExternalDataSourceCompleted {
-            add { p += value; }
-            remove { p -= value; }
+            add { ListData_RestoreFromExternalDataSourceCompletedHandler += value; }
+            remove { ListData_RestoreFromExternalDataSourceCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event ObraLiaMAPS_IsInstalledCompletedEventHandler ObraLiaMAPS_IsInstalledCompleted {
             // The add and remove pair uses the same plain += and -= as every other event in this
             // class, so the subscription rules above apply here too.
-            add { q += value; }
-            remove { q -= value; }
+            add { ObraLiaMAPS_IsInstalledCompletedHandler += value; }
+            remove { ObraLiaMAPS_IsInstalledCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event ObraLiaMAPS_EnsureMAPSDataLoadedCompletedEventHandler ObraLiaMAPS_EnsureMAPSDataLoadedCompleted {
-            add { r += value; }
-            remove { r -= value; }
+            add { ObraLiaMAPS_EnsureMAPSDataLoadedCompletedHandler += value; }
+            remove { ObraLiaMAPS_EnsureMAPSDataLoadedCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event ObraLiaMAPS_FindMatchingRecordsCompletedEventHandler ObraLiaMAPS_FindMatchingRecordsCompleted {
-            add { s += value; }
-            remove { s -= value; }
+            add { ObraLiaMAPS_FindMatchingRecordsCompletedHandler += value; }
+            remove { ObraLiaMAPS_FindMatchingRecordsCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event GetWindowsPrincipalCompletedEventHandler GetWindowsPrincipalCompleted {
-            add { t += value; }
-            remove { t -= value; }
+            add { GetWindowsPrincipalCompletedHandler += value; }
+            remove { GetWindowsPrincipalCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event LoadAnnotationsCompletedEventHandler LoadAnnotationsCompleted {
-            add { u += value; }
-            remove { u -= value; }
+            add { LoadAnnotationsCompletedHandler += value; }
+            remove { LoadAnnotationsCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event SaveAnnotationsOnRevisionAndPageCompletedEventHandler SaveAnnotationsOnRevisionAndPageCompleted {
-            add { v += value; }
-            remove { v -= value; }
+            add { SaveAnnotationsOnRevisionAndPageCompletedHandler += value; }
+            remove { SaveAnnotationsOnRevisionAndPageCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event CopyAnnotationsToAnotherDocumentCompletedEventHandler CopyAnnotationsToAnotherDocumentCompleted {
-            add { w += value; }
-            remove { w -= value; }
+            add { CopyAnnotationsToAnotherDocumentCompletedHandler += value; }
+            remove { CopyAnnotationsToAnotherDocumentCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event CopyAnnotationsToAnotherPeriodCompletedEventHandler CopyAnnotationsToAnotherPeriodCompleted {
-            add { x += value; }
-            remove { x -= value; }
+            add { CopyAnnotationsToAnotherPeriodCompletedHandler += value; }
+            remove { CopyAnnotationsToAnotherPeriodCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event DeleteAllAnnotationsFromDocumentCompletedEventHandler DeleteAllAnnotationsFromDocumentCompleted {
-            add { y += value; }
-            remove { y -= value; }
+            add { DeleteAllAnnotationsFromDocumentCompletedHandler += value; }
+            remove { DeleteAllAnnotationsFromDocumentCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event GetAllCustomAnnotationToolsCompletedEventHandler GetAllCustomAnnotationToolsCompleted {
-            add { z += value; }
-            remove { z -= value; }
+            add { GetAllCustomAnnotationToolsCompletedHandler += value; }
+            remove { GetAllCustomAnnotationToolsCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event AddNewAnnotationToolCompletedEventHandler AddNewAnnotationToolCompleted {
             // Handlers run in the order they were added.
-            add { aa += value; }
+            add { AddNewAnnotationToolCompletedHandler += value; }
             // Removal matches by delegate equality: same method and same target object. A new
             // lambda with the same body is a different delegate and does not match.
-            remove { aa -= value; }
+            remove { AddNewAnnotationToolCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event UpdateAnnotationToolCompletedEventHandler UpdateAnnotationToolCompleted {
-            add { ab += value; }
-            remove { ab -= value; }
+            add { UpdateAnnotationToolCompletedHandler += value; }
+            remove { UpdateAnnotationToolCompletedHandler -= value; }
         }
     }
 }

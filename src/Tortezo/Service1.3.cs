@@ -8,53 +8,53 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
     
     
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        private DeleteAnnotationToolCompletedEventHandler ac;
+        private DeleteAnnotationToolCompletedEventHandler DeleteAnnotationToolCompletedHandler;
         
-        private ImportAnnotationsFileCompletedEventHandler ad;
+        private ImportAnnotationsFileCompletedEventHandler ImportAnnotationsFileCompletedHandler;
         
-        private RemoveAllAnnotationsFromDocumentCompletedEventHandler ae;
+        private RemoveAllAnnotationsFromDocumentCompletedEventHandler RemoveAllAnnotationsFromDocumentCompletedHandler;
         
-        private MoveDocumentPeriodCompletedEventHandler af;
+        private MoveDocumentPeriodCompletedEventHandler MoveDocumentPeriodCompletedHandler;
         
-        private SetDocumentAlwaysCurrentCompletedEventHandler ag;
+        private SetDocumentAlwaysCurrentCompletedEventHandler SetDocumentAlwaysCurrentCompletedHandler;
         
-        private SetDocumentFolderIdCompletedEventHandler ah;
+        private SetDocumentFolderIdCompletedEventHandler SetDocumentFolderIdCompletedHandler;
         
-        private SetDocumentScheduleForOCRCompletedEventHandler ai;
+        private SetDocumentScheduleForOCRCompletedEventHandler SetDocumentScheduleForOCRCompletedHandler;
         
-        private SetDocumentCheckOutFieldsCompletedEventHandler aj;
+        private SetDocumentCheckOutFieldsCompletedEventHandler SetDocumentCheckOutFieldsCompletedHandler;
         
-        private ReloadDocumentCompletedEventHandler ak;
+        private ReloadDocumentCompletedEventHandler ReloadDocumentCompletedHandler;
         
-        private DeleteDocumentIndexValuesCompletedEventHandler al;
+        private DeleteDocumentIndexValuesCompletedEventHandler DeleteDocumentIndexValuesCompletedHandler;
         
-        private AddDocumentIndexFieldCompletedEventHandler am;
+        private AddDocumentIndexFieldCompletedEventHandler AddDocumentIndexFieldCompletedHandler;
         
-        private ReviseAuditDocumentCompletedEventHandler an;
+        private ReviseAuditDocumentCompletedEventHandler ReviseAuditDocumentCompletedHandler;
         
-        private ReviseMinorDocumentCompletedEventHandler ao;
+        private ReviseMinorDocumentCompletedEventHandler ReviseMinorDocumentCompletedHandler;
         
-        private CountDocumentsInIntrayFolderCompletedEventHandler ap;
+        private CountDocumentsInIntrayFolderCompletedEventHandler CountDocumentsInIntrayFolderCompletedHandler;
         
-        private CountDocumentsInSearchIntrayFolderCompletedEventHandler aq;
+        private CountDocumentsInSearchIntrayFolderCompletedEventHandler CountDocumentsInSearchIntrayFolderCompletedHandler;
         
-        private GetDocumentsInIntrayFolderCompletedEventHandler ar;
+        private GetDocumentsInIntrayFolderCompletedEventHandler GetDocumentsInIntrayFolderCompletedHandler;
         
-        private GetDocumentsInSearchIntrayFolderCompletedEventHandler at;
+        private GetDocumentsInSearchIntrayFolderCompletedEventHandler GetDocumentsInSearchIntrayFolderCompletedHandler;
         
-        private CountDocumentsInSearchCompletedEventHandler au;
+        private CountDocumentsInSearchCompletedEventHandler CountDocumentsInSearchCompletedHandler;
         
-        private GetDocumentsInSearchCompletedEventHandler av;
+        private GetDocumentsInSearchCompletedEventHandler GetDocumentsInSearchCompletedHandler;
         
-        private GetLinkedDocumentsCompletedEventHandler aw;
+        private GetLinkedDocumentsCompletedEventHandler GetLinkedDocumentsCompletedHandler;
         
-        private SearchLinkedDocumentsCompletedEventHandler ax;
+        private SearchLinkedDocumentsCompletedEventHandler SearchLinkedDocumentsCompletedHandler;
         
-        private FindSingleDocumentCompletedEventHandler ay;
+        private FindSingleDocumentCompletedEventHandler FindSingleDocumentCompletedHandler;
         
-        private SearchSingleDocumentExUsingSessionIdCompletedEventHandler az;
+        private SearchSingleDocumentExUsingSessionIdCompletedEventHandler SearchSingleDocumentExUsingSessionIdCompletedHandler;
         
-        private SearchSingleDocumentExCompletedEventHandler ba;
+        private SearchSingleDocumentExCompletedEventHandler SearchSingleDocumentExCompletedHandler;
         
         
         /// <summary>
@@ -71,7 +71,7 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
                 // This is a snapshot of the current list. Another thread may replace the field
                 // before the exchange below, which is why the rest of the accessor runs in a retry
                 // loop instead of assigning directly.
-                DeleteAnnotationToolCompletedEventHandler current = this.ac;
+                DeleteAnnotationToolCompletedEventHandler current = this.DeleteAnnotationToolCompletedHandler;
                 DeleteAnnotationToolCompletedEventHandler previous;
                 DeleteAnnotationToolCompletedEventHandler updated;
                 do {
@@ -84,7 +84,7 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
                     // was combined. Otherwise the field is left alone and the value actually found
                     // there is returned for the next attempt. A plain assignment here could
                     // silently drop a handler that another thread added at the same moment.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.ac, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.DeleteAnnotationToolCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -94,7 +94,7 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
             remove {
                 // The snapshot must be re-taken on every retry; reusing a stale list would undo
                 // another thread's concurrent change.
-                DeleteAnnotationToolCompletedEventHandler current = this.ac;
+                DeleteAnnotationToolCompletedEventHandler current = this.DeleteAnnotationToolCompletedHandler;
                 DeleteAnnotationToolCompletedEventHandler previous;
                 DeleteAnnotationToolCompletedEventHandler updated;
                 do {
@@ -106,7 +106,7 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
                     // The comparison after the exchange is by reference, not by delegate equality.
                     // Two distinct lists with the same handlers compare equal as delegates, so
                     // equality would let a concurrent replacement slip through unnoticed.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.ac, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.DeleteAnnotationToolCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -118,7 +118,7 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event ImportAnnotationsFileCompletedEventHandler ImportAnnotationsFileCompleted {
             add {
-                ImportAnnotationsFileCompletedEventHandler current = this.ad;
+                ImportAnnotationsFileCompletedEventHandler current = this.ImportAnnotationsFileCompletedHandler;
                 ImportAnnotationsFileCompletedEventHandler previous;
                 ImportAnnotationsFileCompletedEventHandler updated;
                 do {
@@ -128,20 +128,20 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
                     updated = ((ImportAnnotationsFileCompletedEventHandler)(global::System.Delegate.Combine(previous, value)));
                     // The exchange succeeds only when no other thread changed the field since the
                     // snapshot; on failure the loop retries with the returned value.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.ad, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.ImportAnnotationsFileCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             // Removal retries the same way; a missing handler is a no-op and removing the final
             // one leaves null.
             remove {
-                ImportAnnotationsFileCompletedEventHandler current = this.ad;
+                ImportAnnotationsFileCompletedEventHandler current = this.ImportAnnotationsFileCompletedHandler;
                 ImportAnnotationsFileCompletedEventHandler previous;
                 ImportAnnotationsFileCompletedEventHandler updated;
                 do {
                     previous = current;
                     updated = ((ImportAnnotationsFileCompletedEventHandler)(global::System.Delegate.Remove(previous, value)));
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.ad, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.ImportAnnotationsFileCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -153,7 +153,7 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event RemoveAllAnnotationsFromDocumentCompletedEventHandler RemoveAllAnnotationsFromDocumentCompleted {
             add {
-                RemoveAllAnnotationsFromDocumentCompletedEventHandler current = this.ae;
+                RemoveAllAnnotationsFromDocumentCompletedEventHandler current = this.RemoveAllAnnotationsFromDocumentCompletedHandler;
                 RemoveAllAnnotationsFromDocumentCompletedEventHandler previous;
                 RemoveAllAnnotationsFromDocumentCompletedEventHandler updated;
                 do {
@@ -161,12 +161,12 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
                     updated = ((RemoveAllAnnotationsFromDocumentCompletedEventHandler)(global::System.Delegate.Combine(previous, value)));
                     // The new list is published only if the field still holds the snapshot; on a
                     // race the loop recombines against the newer list.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.ae, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.RemoveAllAnnotationsFromDocumentCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             remove {
-                RemoveAllAnnotationsFromDocumentCompletedEventHandler current = this.ae;
+                RemoveAllAnnotationsFromDocumentCompletedEventHandler current = this.RemoveAllAnnotationsFromDocumentCompletedHandler;
                 RemoveAllAnnotationsFromDocumentCompletedEventHandler previous;
                 RemoveAllAnnotationsFromDocumentCompletedEventHandler updated;
                 do {
@@ -174,7 +174,7 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
                     updated = ((RemoveAllAnnotationsFromDocumentCompletedEventHandler)(global::System.Delegate.Remove(previous, value)));
                     // If another thread changed the list first, this retries so the removal
                     // applies to the newer list.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.ae, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.RemoveAllAnnotationsFromDocumentCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -186,19 +186,19 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event MoveDocumentPeriodCompletedEventHandler MoveDocumentPeriodCompleted {
             add {
-                MoveDocumentPeriodCompletedEventHandler current = this.af;
+                MoveDocumentPeriodCompletedEventHandler current = this.MoveDocumentPeriodCompletedHandler;
                 MoveDocumentPeriodCompletedEventHandler previous;
                 MoveDocumentPeriodCompletedEventHandler updated;
                 do {
                     previous = current;
                     updated = ((MoveDocumentPeriodCompletedEventHandler)(global::System.Delegate.Combine(previous, value)));
                     // The reference check after this exchange is what detects a concurrent writer.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.af, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.MoveDocumentPeriodCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             remove {
-                MoveDocumentPeriodCompletedEventHandler current = this.af;
+                MoveDocumentPeriodCompletedEventHandler current = this.MoveDocumentPeriodCompletedHandler;
                 MoveDocumentPeriodCompletedEventHandler previous;
                 MoveDocumentPeriodCompletedEventHandler updated;
                 do {
@@ -206,7 +206,7 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
                     updated = ((MoveDocumentPeriodCompletedEventHandler)(global::System.Delegate.Remove(previous, value)));
                     // A failed exchange returns the newer list, and the loop removes from that
                     // instead.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.af, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.MoveDocumentPeriodCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -218,7 +218,7 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event SetDocumentAlwaysCurrentCompletedEventHandler SetDocumentAlwaysCurrentCompleted {
             add {
-                SetDocumentAlwaysCurrentCompletedEventHandler current = this.ag;
+                SetDocumentAlwaysCurrentCompletedEventHandler current = this.SetDocumentAlwaysCurrentCompletedHandler;
                 SetDocumentAlwaysCurrentCompletedEventHandler previous;
                 SetDocumentAlwaysCurrentCompletedEventHandler updated;
                 do {
@@ -226,12 +226,12 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
                     updated = ((SetDocumentAlwaysCurrentCompletedEventHandler)(global::System.Delegate.Combine(previous, value)));
                     // A successful exchange swaps in the combined list atomically; a failed one
                     // leaves the field untouched.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.ag, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.SetDocumentAlwaysCurrentCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             remove {
-                SetDocumentAlwaysCurrentCompletedEventHandler current = this.ag;
+                SetDocumentAlwaysCurrentCompletedEventHandler current = this.SetDocumentAlwaysCurrentCompletedHandler;
                 SetDocumentAlwaysCurrentCompletedEventHandler previous;
                 SetDocumentAlwaysCurrentCompletedEventHandler updated;
                 do {
@@ -239,7 +239,7 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
                     updated = ((SetDocumentAlwaysCurrentCompletedEventHandler)(global::System.Delegate.Remove(previous, value)));
                     // Removing a handler that is not present still completes in one pass, because
                     // Remove returns the same reference and the comparison then matches.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.ag, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.SetDocumentAlwaysCurrentCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -250,7 +250,7 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event SetDocumentFolderIdCompletedEventHandler SetDocumentFolderIdCompleted {
             add {
-                SetDocumentFolderIdCompletedEventHandler current = this.ah;
+                SetDocumentFolderIdCompletedEventHandler current = this.SetDocumentFolderIdCompletedHandler;
                 SetDocumentFolderIdCompletedEventHandler previous;
                 SetDocumentFolderIdCompletedEventHandler updated;
                 do {
@@ -258,12 +258,12 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
                     updated = ((SetDocumentFolderIdCompletedEventHandler)(global::System.Delegate.Combine(previous, value)));
                     // The exchange compares by reference against the snapshot; any intervening add
                     // or remove forces another attempt.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.ah, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.SetDocumentFolderIdCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             remove {
-                SetDocumentFolderIdCompletedEventHandler current = this.ah;
+                SetDocumentFolderIdCompletedEventHandler current = this.SetDocumentFolderIdCompletedHandler;
                 SetDocumentFolderIdCompletedEventHandler previous;
                 SetDocumentFolderIdCompletedEventHandler updated;
                 do {
@@ -271,7 +271,7 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
                     updated = ((SetDocumentFolderIdCompletedEventHandler)(global::System.Delegate.Remove(previous, value)));
                     // When the last handler is removed, the field becomes null here rather than an
                     // empty list.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.ah, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.SetDocumentFolderIdCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -283,7 +283,7 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event SetDocumentScheduleForOCRCompletedEventHandler SetDocumentScheduleForOCRCompleted {
             add {
-                SetDocumentScheduleForOCRCompletedEventHandler current = this.ai;
+                SetDocumentScheduleForOCRCompletedEventHandler current = this.SetDocumentScheduleForOCRCompletedHandler;
                 SetDocumentScheduleForOCRCompletedEventHandler previous;
                 SetDocumentScheduleForOCRCompletedEventHandler updated;
                 do {
@@ -291,12 +291,12 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
                     updated = ((SetDocumentScheduleForOCRCompletedEventHandler)(global::System.Delegate.Combine(previous, value)));
                     // A lost race returns the current field value, which becomes the next
                     // snapshot.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.ai, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.SetDocumentScheduleForOCRCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             remove {
-                SetDocumentScheduleForOCRCompletedEventHandler current = this.ai;
+                SetDocumentScheduleForOCRCompletedEventHandler current = this.SetDocumentScheduleForOCRCompletedHandler;
                 SetDocumentScheduleForOCRCompletedEventHandler previous;
                 SetDocumentScheduleForOCRCompletedEventHandler updated;
                 do {
@@ -304,7 +304,7 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
                     updated = ((SetDocumentScheduleForOCRCompletedEventHandler)(global::System.Delegate.Remove(previous, value)));
                     // Only the last matching entry is removed when the handler was added more than
                     // once.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.ai, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.SetDocumentScheduleForOCRCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -315,7 +315,7 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event SetDocumentCheckOutFieldsCompletedEventHandler SetDocumentCheckOutFieldsCompleted {
             add {
-                SetDocumentCheckOutFieldsCompletedEventHandler current = this.aj;
+                SetDocumentCheckOutFieldsCompletedEventHandler current = this.SetDocumentCheckOutFieldsCompletedHandler;
                 SetDocumentCheckOutFieldsCompletedEventHandler previous;
                 SetDocumentCheckOutFieldsCompletedEventHandler updated;
                 do {
@@ -323,12 +323,12 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
                     updated = ((SetDocumentCheckOutFieldsCompletedEventHandler)(global::System.Delegate.Combine(previous, value)));
                     // The exchange publishes the combined list only when the snapshot is still
                     // current.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.aj, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.SetDocumentCheckOutFieldsCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             remove {
-                SetDocumentCheckOutFieldsCompletedEventHandler current = this.aj;
+                SetDocumentCheckOutFieldsCompletedEventHandler current = this.SetDocumentCheckOutFieldsCompletedHandler;
                 SetDocumentCheckOutFieldsCompletedEventHandler previous;
                 SetDocumentCheckOutFieldsCompletedEventHandler updated;
                 do {
@@ -336,7 +336,7 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
                     updated = ((SetDocumentCheckOutFieldsCompletedEventHandler)(global::System.Delegate.Remove(previous, value)));
                     // A concurrent change makes this exchange fail, and the removal is redone on
                     // the newer list.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.aj, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.SetDocumentCheckOutFieldsCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -348,19 +348,19 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event ReloadDocumentCompletedEventHandler ReloadDocumentCompleted {
             add {
-                ReloadDocumentCompletedEventHandler current = this.ak;
+                ReloadDocumentCompletedEventHandler current = this.ReloadDocumentCompletedHandler;
                 ReloadDocumentCompletedEventHandler previous;
                 ReloadDocumentCompletedEventHandler updated;
                 do {
                     previous = current;
                     updated = ((ReloadDocumentCompletedEventHandler)(global::System.Delegate.Combine(previous, value)));
                     // Retrying on mismatch keeps handlers added by other threads at the same time.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.ak, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.ReloadDocumentCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             remove {
-                ReloadDocumentCompletedEventHandler current = this.ak;
+                ReloadDocumentCompletedEventHandler current = this.ReloadDocumentCompletedHandler;
                 ReloadDocumentCompletedEventHandler previous;
                 ReloadDocumentCompletedEventHandler updated;
                 do {
@@ -368,7 +368,7 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
                     updated = ((ReloadDocumentCompletedEventHandler)(global::System.Delegate.Remove(previous, value)));
                     // Removing an absent handler leaves the list as it was; removing the only
                     // handler sets null.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.ak, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.ReloadDocumentCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -379,7 +379,7 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event DeleteDocumentIndexValuesCompletedEventHandler DeleteDocumentIndexValuesCompleted {
             add {
-                DeleteDocumentIndexValuesCompletedEventHandler current = this.al;
+                DeleteDocumentIndexValuesCompletedEventHandler current = this.DeleteDocumentIndexValuesCompletedHandler;
                 DeleteDocumentIndexValuesCompletedEventHandler previous;
                 DeleteDocumentIndexValuesCompletedEventHandler updated;
                 do {
@@ -387,12 +387,12 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
                     updated = ((DeleteDocumentIndexValuesCompletedEventHandler)(global::System.Delegate.Combine(previous, value)));
                     // The combined list is stored only if no other writer intervened since the
                     // snapshot.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.al, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.DeleteDocumentIndexValuesCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             remove {
-                DeleteDocumentIndexValuesCompletedEventHandler current = this.al;
+                DeleteDocumentIndexValuesCompletedEventHandler current = this.DeleteDocumentIndexValuesCompletedHandler;
                 DeleteDocumentIndexValuesCompletedEventHandler previous;
                 DeleteDocumentIndexValuesCompletedEventHandler updated;
                 do {
@@ -400,7 +400,7 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
                     updated = ((DeleteDocumentIndexValuesCompletedEventHandler)(global::System.Delegate.Remove(previous, value)));
                     // A failed exchange returns the newer value, which the loop then retries
                     // against.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.al, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.DeleteDocumentIndexValuesCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -412,7 +412,7 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event AddDocumentIndexFieldCompletedEventHandler AddDocumentIndexFieldCompleted {
             add {
-                AddDocumentIndexFieldCompletedEventHandler current = this.am;
+                AddDocumentIndexFieldCompletedEventHandler current = this.AddDocumentIndexFieldCompletedHandler;
                 AddDocumentIndexFieldCompletedEventHandler previous;
                 AddDocumentIndexFieldCompletedEventHandler updated;
                 do {
@@ -420,19 +420,19 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
                     updated = ((AddDocumentIndexFieldCompletedEventHandler)(global::System.Delegate.Combine(previous, value)));
                     // Publishing through the exchange keeps concurrent subscribers from
                     // overwriting each other.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.am, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.AddDocumentIndexFieldCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             remove {
-                AddDocumentIndexFieldCompletedEventHandler current = this.am;
+                AddDocumentIndexFieldCompletedEventHandler current = this.AddDocumentIndexFieldCompletedHandler;
                 AddDocumentIndexFieldCompletedEventHandler previous;
                 AddDocumentIndexFieldCompletedEventHandler updated;
                 do {
                     previous = current;
                     updated = ((AddDocumentIndexFieldCompletedEventHandler)(global::System.Delegate.Remove(previous, value)));
                     // Only the last occurrence of a repeated handler is taken out per call.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.am, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.AddDocumentIndexFieldCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -443,7 +443,7 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event ReviseAuditDocumentCompletedEventHandler ReviseAuditDocumentCompleted {
             add {
-                ReviseAuditDocumentCompletedEventHandler current = this.an;
+                ReviseAuditDocumentCompletedEventHandler current = this.ReviseAuditDocumentCompletedHandler;
                 ReviseAuditDocumentCompletedEventHandler previous;
                 ReviseAuditDocumentCompletedEventHandler updated;
                 do {
@@ -451,19 +451,19 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
                     updated = ((ReviseAuditDocumentCompletedEventHandler)(global::System.Delegate.Combine(previous, value)));
                     // The exchange fails and the loop retries whenever the field moved since the
                     // snapshot.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.an, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.ReviseAuditDocumentCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             remove {
-                ReviseAuditDocumentCompletedEventHandler current = this.an;
+                ReviseAuditDocumentCompletedEventHandler current = this.ReviseAuditDocumentCompletedHandler;
                 ReviseAuditDocumentCompletedEventHandler previous;
                 ReviseAuditDocumentCompletedEventHandler updated;
                 do {
                     previous = current;
                     updated = ((ReviseAuditDocumentCompletedEventHandler)(global::System.Delegate.Remove(previous, value)));
                     // Removing the final handler leaves null in the field.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.an, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.ReviseAuditDocumentCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -474,7 +474,7 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event ReviseMinorDocumentCompletedEventHandler ReviseMinorDocumentCompleted {
             add {
-                ReviseMinorDocumentCompletedEventHandler current = this.ao;
+                ReviseMinorDocumentCompletedEventHandler current = this.ReviseMinorDocumentCompletedHandler;
                 ReviseMinorDocumentCompletedEventHandler previous;
                 ReviseMinorDocumentCompletedEventHandler updated;
                 do {
@@ -482,19 +482,19 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
                     updated = ((ReviseMinorDocumentCompletedEventHandler)(global::System.Delegate.Combine(previous, value)));
                     // A mismatch means another thread won the race; the loop combines again with
                     // its result.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.ao, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.ReviseMinorDocumentCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             remove {
-                ReviseMinorDocumentCompletedEventHandler current = this.ao;
+                ReviseMinorDocumentCompletedEventHandler current = this.ReviseMinorDocumentCompletedHandler;
                 ReviseMinorDocumentCompletedEventHandler previous;
                 ReviseMinorDocumentCompletedEventHandler updated;
                 do {
                     previous = current;
                     updated = ((ReviseMinorDocumentCompletedEventHandler)(global::System.Delegate.Remove(previous, value)));
                     // Removing an absent handler is a no-op that exits after one pass.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.ao, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.ReviseMinorDocumentCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -505,26 +505,26 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event CountDocumentsInIntrayFolderCompletedEventHandler CountDocumentsInIntrayFolderCompleted {
             add {
-                CountDocumentsInIntrayFolderCompletedEventHandler current = this.ap;
+                CountDocumentsInIntrayFolderCompletedEventHandler current = this.CountDocumentsInIntrayFolderCompletedHandler;
                 CountDocumentsInIntrayFolderCompletedEventHandler previous;
                 CountDocumentsInIntrayFolderCompletedEventHandler updated;
                 do {
                     previous = current;
                     updated = ((CountDocumentsInIntrayFolderCompletedEventHandler)(global::System.Delegate.Combine(previous, value)));
                     // The combined list is stored only when the field still matches the snapshot.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.ap, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.CountDocumentsInIntrayFolderCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             remove {
-                CountDocumentsInIntrayFolderCompletedEventHandler current = this.ap;
+                CountDocumentsInIntrayFolderCompletedEventHandler current = this.CountDocumentsInIntrayFolderCompletedHandler;
                 CountDocumentsInIntrayFolderCompletedEventHandler previous;
                 CountDocumentsInIntrayFolderCompletedEventHandler updated;
                 do {
                     previous = current;
                     updated = ((CountDocumentsInIntrayFolderCompletedEventHandler)(global::System.Delegate.Remove(previous, value)));
                     // A concurrent writer causes one more pass against the value returned here.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.ap, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.CountDocumentsInIntrayFolderCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -535,26 +535,26 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event CountDocumentsInSearchIntrayFolderCompletedEventHandler CountDocumentsInSearchIntrayFolderCompleted {
             add {
-                CountDocumentsInSearchIntrayFolderCompletedEventHandler current = this.aq;
+                CountDocumentsInSearchIntrayFolderCompletedEventHandler current = this.CountDocumentsInSearchIntrayFolderCompletedHandler;
                 CountDocumentsInSearchIntrayFolderCompletedEventHandler previous;
                 CountDocumentsInSearchIntrayFolderCompletedEventHandler updated;
                 do {
                     previous = current;
                     updated = ((CountDocumentsInSearchIntrayFolderCompletedEventHandler)(global::System.Delegate.Combine(previous, value)));
                     // Reference comparison of the returned value decides whether to retry.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.aq, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.CountDocumentsInSearchIntrayFolderCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             remove {
-                CountDocumentsInSearchIntrayFolderCompletedEventHandler current = this.aq;
+                CountDocumentsInSearchIntrayFolderCompletedEventHandler current = this.CountDocumentsInSearchIntrayFolderCompletedHandler;
                 CountDocumentsInSearchIntrayFolderCompletedEventHandler previous;
                 CountDocumentsInSearchIntrayFolderCompletedEventHandler updated;
                 do {
                     previous = current;
                     updated = ((CountDocumentsInSearchIntrayFolderCompletedEventHandler)(global::System.Delegate.Remove(previous, value)));
                     // Only the last duplicate entry is removed on each call.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.aq, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.CountDocumentsInSearchIntrayFolderCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -565,26 +565,26 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event GetDocumentsInIntrayFolderCompletedEventHandler GetDocumentsInIntrayFolderCompleted {
             add {
-                GetDocumentsInIntrayFolderCompletedEventHandler current = this.ar;
+                GetDocumentsInIntrayFolderCompletedEventHandler current = this.GetDocumentsInIntrayFolderCompletedHandler;
                 GetDocumentsInIntrayFolderCompletedEventHandler previous;
                 GetDocumentsInIntrayFolderCompletedEventHandler updated;
                 do {
                     previous = current;
                     updated = ((GetDocumentsInIntrayFolderCompletedEventHandler)(global::System.Delegate.Combine(previous, value)));
                     // Concurrent additions are kept because a stale combine is never stored.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.ar, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.GetDocumentsInIntrayFolderCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             remove {
-                GetDocumentsInIntrayFolderCompletedEventHandler current = this.ar;
+                GetDocumentsInIntrayFolderCompletedEventHandler current = this.GetDocumentsInIntrayFolderCompletedHandler;
                 GetDocumentsInIntrayFolderCompletedEventHandler previous;
                 GetDocumentsInIntrayFolderCompletedEventHandler updated;
                 do {
                     previous = current;
                     updated = ((GetDocumentsInIntrayFolderCompletedEventHandler)(global::System.Delegate.Remove(previous, value)));
                     // Removing the sole handler sets the field to null.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.ar, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.GetDocumentsInIntrayFolderCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -595,26 +595,26 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event GetDocumentsInSearchIntrayFolderCompletedEventHandler GetDocumentsInSearchIntrayFolderCompleted {
             add {
-                GetDocumentsInSearchIntrayFolderCompletedEventHandler current = this.at;
+                GetDocumentsInSearchIntrayFolderCompletedEventHandler current = this.GetDocumentsInSearchIntrayFolderCompletedHandler;
                 GetDocumentsInSearchIntrayFolderCompletedEventHandler previous;
                 GetDocumentsInSearchIntrayFolderCompletedEventHandler updated;
                 do {
                     previous = current;
                     updated = ((GetDocumentsInSearchIntrayFolderCompletedEventHandler)(global::System.Delegate.Combine(previous, value)));
                     // A failed exchange hands back the newer list for the next attempt.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.at, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.GetDocumentsInSearchIntrayFolderCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             remove {
-                GetDocumentsInSearchIntrayFolderCompletedEventHandler current = this.at;
+                GetDocumentsInSearchIntrayFolderCompletedEventHandler current = this.GetDocumentsInSearchIntrayFolderCompletedHandler;
                 GetDocumentsInSearchIntrayFolderCompletedEventHandler previous;
                 GetDocumentsInSearchIntrayFolderCompletedEventHandler updated;
                 do {
                     previous = current;
                     updated = ((GetDocumentsInSearchIntrayFolderCompletedEventHandler)(global::System.Delegate.Remove(previous, value)));
                     // Removing a handler that is not present leaves the field unchanged.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.at, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.GetDocumentsInSearchIntrayFolderCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -625,26 +625,26 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event CountDocumentsInSearchCompletedEventHandler CountDocumentsInSearchCompleted {
             add {
-                CountDocumentsInSearchCompletedEventHandler current = this.au;
+                CountDocumentsInSearchCompletedEventHandler current = this.CountDocumentsInSearchCompletedHandler;
                 CountDocumentsInSearchCompletedEventHandler previous;
                 CountDocumentsInSearchCompletedEventHandler updated;
                 do {
                     previous = current;
                     updated = ((CountDocumentsInSearchCompletedEventHandler)(global::System.Delegate.Combine(previous, value)));
                     // The new list is published only if the snapshot is still current.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.au, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.CountDocumentsInSearchCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             remove {
-                CountDocumentsInSearchCompletedEventHandler current = this.au;
+                CountDocumentsInSearchCompletedEventHandler current = this.CountDocumentsInSearchCompletedHandler;
                 CountDocumentsInSearchCompletedEventHandler previous;
                 CountDocumentsInSearchCompletedEventHandler updated;
                 do {
                     previous = current;
                     updated = ((CountDocumentsInSearchCompletedEventHandler)(global::System.Delegate.Remove(previous, value)));
                     // A race makes the loop redo the removal on the newer list.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.au, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.CountDocumentsInSearchCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -655,26 +655,26 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event GetDocumentsInSearchCompletedEventHandler GetDocumentsInSearchCompleted {
             add {
-                GetDocumentsInSearchCompletedEventHandler current = this.av;
+                GetDocumentsInSearchCompletedEventHandler current = this.GetDocumentsInSearchCompletedHandler;
                 GetDocumentsInSearchCompletedEventHandler previous;
                 GetDocumentsInSearchCompletedEventHandler updated;
                 do {
                     previous = current;
                     updated = ((GetDocumentsInSearchCompletedEventHandler)(global::System.Delegate.Combine(previous, value)));
                     // Reference comparison after the exchange detects any intervening writer.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.av, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.GetDocumentsInSearchCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             remove {
-                GetDocumentsInSearchCompletedEventHandler current = this.av;
+                GetDocumentsInSearchCompletedEventHandler current = this.GetDocumentsInSearchCompletedHandler;
                 GetDocumentsInSearchCompletedEventHandler previous;
                 GetDocumentsInSearchCompletedEventHandler updated;
                 do {
                     previous = current;
                     updated = ((GetDocumentsInSearchCompletedEventHandler)(global::System.Delegate.Remove(previous, value)));
                     // Only the last occurrence of a repeated handler is removed.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.av, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.GetDocumentsInSearchCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -685,26 +685,26 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event GetLinkedDocumentsCompletedEventHandler GetLinkedDocumentsCompleted {
             add {
-                GetLinkedDocumentsCompletedEventHandler current = this.aw;
+                GetLinkedDocumentsCompletedEventHandler current = this.GetLinkedDocumentsCompletedHandler;
                 GetLinkedDocumentsCompletedEventHandler previous;
                 GetLinkedDocumentsCompletedEventHandler updated;
                 do {
                     previous = current;
                     updated = ((GetLinkedDocumentsCompletedEventHandler)(global::System.Delegate.Combine(previous, value)));
                     // The combined list is stored atomically, or the loop retries on a race.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.aw, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.GetLinkedDocumentsCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             remove {
-                GetLinkedDocumentsCompletedEventHandler current = this.aw;
+                GetLinkedDocumentsCompletedEventHandler current = this.GetLinkedDocumentsCompletedHandler;
                 GetLinkedDocumentsCompletedEventHandler previous;
                 GetLinkedDocumentsCompletedEventHandler updated;
                 do {
                     previous = current;
                     updated = ((GetLinkedDocumentsCompletedEventHandler)(global::System.Delegate.Remove(previous, value)));
                     // When the last handler goes, the field becomes null.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.aw, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.GetLinkedDocumentsCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -715,26 +715,26 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event SearchLinkedDocumentsCompletedEventHandler SearchLinkedDocumentsCompleted {
             add {
-                SearchLinkedDocumentsCompletedEventHandler current = this.ax;
+                SearchLinkedDocumentsCompletedEventHandler current = this.SearchLinkedDocumentsCompletedHandler;
                 SearchLinkedDocumentsCompletedEventHandler previous;
                 SearchLinkedDocumentsCompletedEventHandler updated;
                 do {
                     previous = current;
                     updated = ((SearchLinkedDocumentsCompletedEventHandler)(global::System.Delegate.Combine(previous, value)));
                     // A stale snapshot is never written back; the loop recombines instead.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.ax, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.SearchLinkedDocumentsCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             remove {
-                SearchLinkedDocumentsCompletedEventHandler current = this.ax;
+                SearchLinkedDocumentsCompletedEventHandler current = this.SearchLinkedDocumentsCompletedHandler;
                 SearchLinkedDocumentsCompletedEventHandler previous;
                 SearchLinkedDocumentsCompletedEventHandler updated;
                 do {
                     previous = current;
                     updated = ((SearchLinkedDocumentsCompletedEventHandler)(global::System.Delegate.Remove(previous, value)));
                     // Removing an absent handler exits after a single pass.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.ax, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.SearchLinkedDocumentsCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -745,19 +745,19 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event FindSingleDocumentCompletedEventHandler FindSingleDocumentCompleted {
             add {
-                FindSingleDocumentCompletedEventHandler current = this.ay;
+                FindSingleDocumentCompletedEventHandler current = this.FindSingleDocumentCompletedHandler;
                 FindSingleDocumentCompletedEventHandler previous;
                 FindSingleDocumentCompletedEventHandler updated;
                 do {
                     previous = current;
                     updated = ((FindSingleDocumentCompletedEventHandler)(global::System.Delegate.Combine(previous, value)));
                     // The exchange succeeds only if no other thread changed the list in between.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.ay, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.FindSingleDocumentCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             remove {
-                FindSingleDocumentCompletedEventHandler current = this.ay;
+                FindSingleDocumentCompletedEventHandler current = this.FindSingleDocumentCompletedHandler;
                 FindSingleDocumentCompletedEventHandler previous;
                 FindSingleDocumentCompletedEventHandler updated;
                 do {
@@ -765,7 +765,7 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
                     updated = ((FindSingleDocumentCompletedEventHandler)(global::System.Delegate.Remove(previous, value)));
                     // A concurrent change triggers one more removal attempt against the newer
                     // list.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.ay, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.FindSingleDocumentCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -776,19 +776,19 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event SearchSingleDocumentExUsingSessionIdCompletedEventHandler SearchSingleDocumentExUsingSessionIdCompleted {
             add {
-                SearchSingleDocumentExUsingSessionIdCompletedEventHandler current = this.az;
+                SearchSingleDocumentExUsingSessionIdCompletedEventHandler current = this.SearchSingleDocumentExUsingSessionIdCompletedHandler;
                 SearchSingleDocumentExUsingSessionIdCompletedEventHandler previous;
                 SearchSingleDocumentExUsingSessionIdCompletedEventHandler updated;
                 do {
                     previous = current;
                     updated = ((SearchSingleDocumentExUsingSessionIdCompletedEventHandler)(global::System.Delegate.Combine(previous, value)));
                     // The combined list replaces the field only when it still holds the snapshot.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.az, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.SearchSingleDocumentExUsingSessionIdCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             remove {
-                SearchSingleDocumentExUsingSessionIdCompletedEventHandler current = this.az;
+                SearchSingleDocumentExUsingSessionIdCompletedEventHandler current = this.SearchSingleDocumentExUsingSessionIdCompletedHandler;
                 SearchSingleDocumentExUsingSessionIdCompletedEventHandler previous;
                 SearchSingleDocumentExUsingSessionIdCompletedEventHandler updated;
                 do {
@@ -796,7 +796,7 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
                     updated = ((SearchSingleDocumentExUsingSessionIdCompletedEventHandler)(global::System.Delegate.Remove(previous, value)));
                     // Only the last matching entry is removed; the loop retries if another thread
                     // intervened.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.az, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.SearchSingleDocumentExUsingSessionIdCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
@@ -807,19 +807,19 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event SearchSingleDocumentExCompletedEventHandler SearchSingleDocumentExCompleted {
             add {
-                SearchSingleDocumentExCompletedEventHandler current = this.ba;
+                SearchSingleDocumentExCompletedEventHandler current = this.SearchSingleDocumentExCompletedHandler;
                 SearchSingleDocumentExCompletedEventHandler previous;
                 SearchSingleDocumentExCompletedEventHandler updated;
                 do {
                     previous = current;
                     updated = ((SearchSingleDocumentExCompletedEventHandler)(global::System.Delegate.Combine(previous, value)));
                     // On a lost race, the returned value becomes the next snapshot.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.ba, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.SearchSingleDocumentExCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }
             remove {
-                SearchSingleDocumentExCompletedEventHandler current = this.ba;
+                SearchSingleDocumentExCompletedEventHandler current = this.SearchSingleDocumentExCompletedHandler;
                 SearchSingleDocumentExCompletedEventHandler previous;
                 SearchSingleDocumentExCompletedEventHandler updated;
                 do {
@@ -827,7 +827,7 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
                     updated = ((SearchSingleDocumentExCompletedEventHandler)(global::System.Delegate.Remove(previous, value)));
                     // Removing the final handler leaves null, and removing an absent one changes
                     // nothing.
-                    current = global::System.Threading.Interlocked.CompareExchange(ref this.ba, updated, previous);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.SearchSingleDocumentExCompletedHandler, updated, previous);
                 }
                 while ((object)current != (object)previous);
             }

@@ -5,53 +5,53 @@ using System.Web.Services;
 namespace PurchMgtImageVwGP14Addin.Tortezo
 {
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        private NotifyUsersOnIndexingCompletedEventHandler cb;
+        private NotifyUsersOnIndexingCompletedEventHandler NotifyUsersOnIndexingCompletedHandler;
         
-        private GetAllInstalledOCRProfilesCompletedEventHandler cc;
+        private GetAllInstalledOCRProfilesCompletedEventHandler GetAllInstalledOCRProfilesCompletedHandler;
         
-        private AddDocumentAttachmentsCompletedEventHandler cd;
+        private AddDocumentAttachmentsCompletedEventHandler AddDocumentAttachmentsCompletedHandler;
         
-        private RemoveDocumentAttachmentsCompletedEventHandler ce;
+        private RemoveDocumentAttachmentsCompletedEventHandler RemoveDocumentAttachmentsCompletedHandler;
         
-        private UpdateDocumentAttachmentCompletedEventHandler cf;
+        private UpdateDocumentAttachmentCompletedEventHandler UpdateDocumentAttachmentCompletedHandler;
         
-        private CopyDocumentAttachmentsToIntrayCompletedEventHandler cg;
+        private CopyDocumentAttachmentsToIntrayCompletedEventHandler CopyDocumentAttachmentsToIntrayCompletedHandler;
         
-        private NumericIndexValueExistsCompletedEventHandler ch;
+        private NumericIndexValueExistsCompletedEventHandler NumericIndexValueExistsCompletedHandler;
         
-        private GetAllAutoNumbersCompletedEventHandler ci;
+        private GetAllAutoNumbersCompletedEventHandler GetAllAutoNumbersCompletedHandler;
         
-        private GetNextAutoNumberCompletedEventHandler cj;
+        private GetNextAutoNumberCompletedEventHandler GetNextAutoNumberCompletedHandler;
         
-        private GetAllDiaryEventTypesCompletedEventHandler ck;
+        private GetAllDiaryEventTypesCompletedEventHandler GetAllDiaryEventTypesCompletedHandler;
         
-        private GetAllDiaryEventsCompletedEventHandler cl;
+        private GetAllDiaryEventsCompletedEventHandler GetAllDiaryEventsCompletedHandler;
         
-        private GetDiaryEventsForUserCompletedEventHandler cm;
+        private GetDiaryEventsForUserCompletedEventHandler GetDiaryEventsForUserCompletedHandler;
         
-        private GetDiaryEventConflictsCompletedEventHandler cn;
+        private GetDiaryEventConflictsCompletedEventHandler GetDiaryEventConflictsCompletedHandler;
         
-        private AddNewDiaryEventCompletedEventHandler co;
+        private AddNewDiaryEventCompletedEventHandler AddNewDiaryEventCompletedHandler;
         
-        private AutoSnoozeDiaryEventCompletedEventHandler cp;
+        private AutoSnoozeDiaryEventCompletedEventHandler AutoSnoozeDiaryEventCompletedHandler;
         
-        private UpdateDiaryEventCompletedEventHandler cq;
+        private UpdateDiaryEventCompletedEventHandler UpdateDiaryEventCompletedHandler;
         
-        private DiaryDeleteEventGroupCompletedEventHandler cr;
+        private DiaryDeleteEventGroupCompletedEventHandler DiaryDeleteEventGroupCompletedHandler;
         
-        private DiaryMarkEventGroupRepeatedCompletedEventHandler cs;
+        private DiaryMarkEventGroupRepeatedCompletedEventHandler DiaryMarkEventGroupRepeatedCompletedHandler;
         
-        private GetDocumentLinksCompletedEventHandler ct;
+        private GetDocumentLinksCompletedEventHandler GetDocumentLinksCompletedHandler;
         
-        private AddToDocumentLinksCompletedEventHandler cu;
+        private AddToDocumentLinksCompletedEventHandler AddToDocumentLinksCompletedHandler;
         
-        private DeleteDocumentLinksCompletedEventHandler cv;
+        private DeleteDocumentLinksCompletedEventHandler DeleteDocumentLinksCompletedHandler;
         
-        private GetAllWorkflowsCompletedEventHandler cw;
+        private GetAllWorkflowsCompletedEventHandler GetAllWorkflowsCompletedHandler;
         
-        private GetWorkflowAssignmentsForDocumentCompletedEventHandler cx;
+        private GetWorkflowAssignmentsForDocumentCompletedEventHandler GetWorkflowAssignmentsForDocumentCompletedHandler;
         
-        private GetWorkflowAssignmentsForUserCompletedEventHandler cy;
+        private GetWorkflowAssignmentsForUserCompletedEventHandler GetWorkflowAssignmentsForUserCompletedHandler;
         
 
         /// <summary>
@@ -62,10 +62,10 @@ namespace PurchMgtImageVwGP14Addin.Tortezo
         public event NotifyUsersOnIndexingCompletedEventHandler NotifyUsersOnIndexingCompleted {
             // Combining with += keeps earlier subscribers; attaching the same handler twice makes
             // it run twice per completion.
-            add { this.cb += value; }
+            add { this.NotifyUsersOnIndexingCompletedHandler += value; }
             // Removing a handler that was never attached leaves the field unchanged and throws
             // nothing; removing the last handler sets the field to null.
-            remove { this.cb -= value; }
+            remove { this.NotifyUsersOnIndexingCompletedHandler -= value; }
         }
         
         /// <summary>
@@ -73,43 +73,43 @@ namespace PurchMgtImageVwGP14Addin.Tortezo
         /// once can lose a subscription.
         /// </summary>
         public event GetAllInstalledOCRProfilesCompletedEventHandler GetAllInstalledOCRProfilesCompleted {
-            add { this.cc += value; }
-            remove { this.cc -= value; }
+            add { this.GetAllInstalledOCRProfilesCompletedHandler += value; }
+            remove { this.GetAllInstalledOCRProfilesCompletedHandler -= value; }
         }
 
         public event AddDocumentAttachmentsCompletedEventHandler AddDocumentAttachmentsCompleted {
-            add { this.cd += value; }
-            remove { this.cd -= value; }
+            add { this.AddDocumentAttachmentsCompletedHandler += value; }
+            remove { this.AddDocumentAttachmentsCompletedHandler -= value; }
         }
         
         public event RemoveDocumentAttachmentsCompletedEventHandler RemoveDocumentAttachmentsCompleted {
-            add { this.ce += value; }
-            remove { this.ce -= value; }
+            add { this.RemoveDocumentAttachmentsCompletedHandler += value; }
+            remove { this.RemoveDocumentAttachmentsCompletedHandler -= value; }
         }
         
         public event UpdateDocumentAttachmentCompletedEventHandler UpdateDocumentAttachmentCompleted {
-            add { this.cf += value; }
-            remove { this.cf -= value; }
+            add { this.UpdateDocumentAttachmentCompletedHandler += value; }
+            remove { this.UpdateDocumentAttachmentCompletedHandler -= value; }
         }
         
         public event CopyDocumentAttachmentsToIntrayCompletedEventHandler CopyDocumentAttachmentsToIntrayCompleted {
-            add { this.cg += value; }
-            remove { this.cg -= value; }
+            add { this.CopyDocumentAttachmentsToIntrayCompletedHandler += value; }
+            remove { this.CopyDocumentAttachmentsToIntrayCompletedHandler -= value; }
         }
 
         /// <summary>
-        /// The field names below run in sequence with the events; when adding an operation, give it
+        /// Each field below is named after its event; when adding an operation, give it
         /// a field of its own, since sharing one would deliver results to subscribers expecting a
         /// different event-args type.
         /// </summary>
         public event NumericIndexValueExistsCompletedEventHandler NumericIndexValueExistsCompleted {
-            add { this.ch += value; }
-            remove { this.ch -= value; }
+            add { this.NumericIndexValueExistsCompletedHandler += value; }
+            remove { this.NumericIndexValueExistsCompletedHandler -= value; }
         }
         
         public event GetAllAutoNumbersCompletedEventHandler GetAllAutoNumbersCompleted {
-            add { this.ci += value; }
-            remove { this.ci -= value; }
+            add { this.GetAllAutoNumbersCompletedHandler += value; }
+            remove { this.GetAllAutoNumbersCompletedHandler -= value; }
         }
         
         /// <summary>
@@ -117,68 +117,68 @@ namespace PurchMgtImageVwGP14Addin.Tortezo
         /// completion.
         /// </summary>
         public event GetNextAutoNumberCompletedEventHandler GetNextAutoNumberCompleted {
-            add { this.cj += value; }
-            remove { this.cj -= value; }
+            add { this.GetNextAutoNumberCompletedHandler += value; }
+            remove { this.GetNextAutoNumberCompletedHandler -= value; }
         }
 
         public event GetAllDiaryEventTypesCompletedEventHandler GetAllDiaryEventTypesCompleted {
-            add { this.ck += value; }
-            remove { this.ck -= value; }
+            add { this.GetAllDiaryEventTypesCompletedHandler += value; }
+            remove { this.GetAllDiaryEventTypesCompletedHandler -= value; }
         }
         
         public event GetAllDiaryEventsCompletedEventHandler GetAllDiaryEventsCompleted {
-            add { this.cl += value; }
-            remove { this.cl -= value; }
+            add { this.GetAllDiaryEventsCompletedHandler += value; }
+            remove { this.GetAllDiaryEventsCompletedHandler -= value; }
         }
         
         public event GetDiaryEventsForUserCompletedEventHandler GetDiaryEventsForUserCompleted {
-            add { this.cm += value; }
-            remove { this.cm -= value; }
+            add { this.GetDiaryEventsForUserCompletedHandler += value; }
+            remove { this.GetDiaryEventsForUserCompletedHandler -= value; }
         }
         
         public event GetDiaryEventConflictsCompletedEventHandler GetDiaryEventConflictsCompleted {
-            add { this.cn += value; }
-            remove { this.cn -= value; }
+            add { this.GetDiaryEventConflictsCompletedHandler += value; }
+            remove { this.GetDiaryEventConflictsCompletedHandler -= value; }
         }
         
         public event AddNewDiaryEventCompletedEventHandler AddNewDiaryEventCompleted {
-            add { this.co += value; }
-            remove { this.co -= value; }
+            add { this.AddNewDiaryEventCompletedHandler += value; }
+            remove { this.AddNewDiaryEventCompletedHandler -= value; }
         }
         
         public event AutoSnoozeDiaryEventCompletedEventHandler AutoSnoozeDiaryEventCompleted {
-            add { this.cp += value; }
-            remove { this.cp -= value; }
+            add { this.AutoSnoozeDiaryEventCompletedHandler += value; }
+            remove { this.AutoSnoozeDiaryEventCompletedHandler -= value; }
         }
         
         public event UpdateDiaryEventCompletedEventHandler UpdateDiaryEventCompleted {
-            add { this.cq += value; }
-            remove { this.cq -= value; }
+            add { this.UpdateDiaryEventCompletedHandler += value; }
+            remove { this.UpdateDiaryEventCompletedHandler -= value; }
         }
         
         public event DiaryDeleteEventGroupCompletedEventHandler DiaryDeleteEventGroupCompleted {
-            add { this.cr += value; }
-            remove { this.cr -= value; }
+            add { this.DiaryDeleteEventGroupCompletedHandler += value; }
+            remove { this.DiaryDeleteEventGroupCompletedHandler -= value; }
         }
         
         public event DiaryMarkEventGroupRepeatedCompletedEventHandler DiaryMarkEventGroupRepeatedCompleted {
-            add { this.cs += value; }
-            remove { this.cs -= value; }
+            add { this.DiaryMarkEventGroupRepeatedCompletedHandler += value; }
+            remove { this.DiaryMarkEventGroupRepeatedCompletedHandler -= value; }
         }
 
         public event GetDocumentLinksCompletedEventHandler GetDocumentLinksCompleted {
-            add { this.ct += value; }
-            remove { this.ct -= value; }
+            add { this.GetDocumentLinksCompletedHandler += value; }
+            remove { this.GetDocumentLinksCompletedHandler -= value; }
         }
         
         public event AddToDocumentLinksCompletedEventHandler AddToDocumentLinksCompleted {
-            add { this.cu += value; }
-            remove { this.cu -= value; }
+            add { this.AddToDocumentLinksCompletedHandler += value; }
+            remove { this.AddToDocumentLinksCompletedHandler -= value; }
         }
         
         public event DeleteDocumentLinksCompletedEventHandler DeleteDocumentLinksCompleted {
-            add { this.cv += value; }
-            remove { this.cv -= value; }
+            add { this.DeleteDocumentLinksCompletedHandler += value; }
+            remove { this.DeleteDocumentLinksCompletedHandler -= value; }
         }
 
         /// <summary>
@@ -186,18 +186,18 @@ namespace PurchMgtImageVwGP14Addin.Tortezo
         /// each attached handler and keeps its target alive until removal.
         /// </summary>
         public event GetAllWorkflowsCompletedEventHandler GetAllWorkflowsCompleted {
-            add { this.cw += value; }
-            remove { this.cw -= value; }
+            add { this.GetAllWorkflowsCompletedHandler += value; }
+            remove { this.GetAllWorkflowsCompletedHandler -= value; }
         }
         
         public event GetWorkflowAssignmentsForDocumentCompletedEventHandler GetWorkflowAssignmentsForDocumentCompleted {
-            add { this.cx += value; }
-            remove { this.cx -= value; }
+            add { this.GetWorkflowAssignmentsForDocumentCompletedHandler += value; }
+            remove { this.GetWorkflowAssignmentsForDocumentCompletedHandler -= value; }
         }
         
         public event GetWorkflowAssignmentsForUserCompletedEventHandler GetWorkflowAssignmentsForUserCompleted {
-            add { this.cy += value; }
-            remove { this.cy -= value; }
+            add { this.GetWorkflowAssignmentsForUserCompletedHandler += value; }
+            remove { this.GetWorkflowAssignmentsForUserCompletedHandler -= value; }
         }
     }
 }

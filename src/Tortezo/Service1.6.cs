@@ -8,57 +8,57 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
     
     
     public partial class Service1 {
-        private GetWorkflowAssignmentsForWorkflowAndUserCompletedEventHandler cz;
+        private GetWorkflowAssignmentsForWorkflowAndUserCompletedEventHandler GetWorkflowAssignmentsForWorkflowAndUserCompletedHandler;
         
-        private DeleteWorkflowAssignmentsForDocumentCompletedEventHandler da;
+        private DeleteWorkflowAssignmentsForDocumentCompletedEventHandler DeleteWorkflowAssignmentsForDocumentCompletedHandler;
         
-        private SetDocumentWorkflowTaskStatusCompletedEventHandler db;
+        private SetDocumentWorkflowTaskStatusCompletedEventHandler SetDocumentWorkflowTaskStatusCompletedHandler;
         
-        private AssignWorkflowTaskCompletedEventHandler dc;
+        private AssignWorkflowTaskCompletedEventHandler AssignWorkflowTaskCompletedHandler;
         
-        private CountOverdueWorkflowTasksForUserCompletedEventHandler dd;
+        private CountOverdueWorkflowTasksForUserCompletedEventHandler CountOverdueWorkflowTasksForUserCompletedHandler;
         
-        private UploadTempFileCompletedEventHandler de;
+        private UploadTempFileCompletedEventHandler UploadTempFileCompletedHandler;
         
-        private PrepareToDownloadContainerItemCompletedEventHandler df;
+        private PrepareToDownloadContainerItemCompletedEventHandler PrepareToDownloadContainerItemCompletedHandler;
         
-        private DownloadFileChunkCompletedEventHandler dg;
+        private DownloadFileChunkCompletedEventHandler DownloadFileChunkCompletedHandler;
         
-        private AF_ExtractImagesCompletedEventHandler dh;
+        private AF_ExtractImagesCompletedEventHandler AF_ExtractImagesCompletedHandler;
         
-        private AF_SearchDocumentCompletedEventHandler di;
+        private AF_SearchDocumentCompletedEventHandler AF_SearchDocumentCompletedHandler;
         
-        private AF_SearchDocument2CompletedEventHandler dj;
+        private AF_SearchDocument2CompletedEventHandler AF_SearchDocument2CompletedHandler;
         
-        private ROM_LoginCompletedEventHandler dk;
+        private ROM_LoginCompletedEventHandler ROM_LoginCompletedHandler;
         
-        private ROM_LogoutCompletedEventHandler dl;
+        private ROM_LogoutCompletedEventHandler ROM_LogoutCompletedHandler;
         
-        private ROM_CabinetsCompletedEventHandler dm;
+        private ROM_CabinetsCompletedEventHandler ROM_CabinetsCompletedHandler;
         
-        private ROM_SearchCompletedEventHandler dn;
+        private ROM_SearchCompletedEventHandler ROM_SearchCompletedHandler;
         
-        private ROM_StartDownloadCompletedEventHandler dp;
+        private ROM_StartDownloadCompletedEventHandler ROM_StartDownloadCompletedHandler;
         
-        private TransGlobal_LoginCompletedEventHandler dq;
+        private TransGlobal_LoginCompletedEventHandler TransGlobal_LoginCompletedHandler;
         
-        private TransGlobal_LogoutCompletedEventHandler dr;
+        private TransGlobal_LogoutCompletedEventHandler TransGlobal_LogoutCompletedHandler;
         
-        private TransGlobal_DocumentTypesCompletedEventHandler ds;
+        private TransGlobal_DocumentTypesCompletedEventHandler TransGlobal_DocumentTypesCompletedHandler;
         
-        private TransGlobal_SearchCompletedEventHandler dt;
+        private TransGlobal_SearchCompletedEventHandler TransGlobal_SearchCompletedHandler;
         
-        private TransGlobal_StartDownloadCompletedEventHandler du;
+        private TransGlobal_StartDownloadCompletedEventHandler TransGlobal_StartDownloadCompletedHandler;
         
-        private GetDatabasesCompletedEventHandler dv;
+        private GetDatabasesCompletedEventHandler GetDatabasesCompletedHandler;
         
-        private LoginSessionsCountCompletedEventHandler dw;
+        private LoginSessionsCountCompletedEventHandler LoginSessionsCountCompletedHandler;
         
-        private LoginEncryptedCompletedEventHandler dx;
+        private LoginEncryptedCompletedEventHandler LoginEncryptedCompletedHandler;
         
-        private LoginCompletedEventHandler dy;
+        private LoginCompletedEventHandler LoginCompletedHandler;
         
-        private ReviveSessionCompletedEventHandler dz;
+        private ReviveSessionCompletedEventHandler ReviveSessionCompletedHandler;
         
         
         /// <summary>
@@ -109,32 +109,32 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
             // Each event is backed by its own field, passed by ref, so the field is read and
             // swapped directly rather than as a copy. Pairing an event's add and remove with
             // different fields would leave handlers that can never be removed.
-            add { CombineCompletedHandler(ref cz, value); }
-            remove { RemoveCompletedHandler(ref cz, value); }
+            add { CombineCompletedHandler(ref GetWorkflowAssignmentsForWorkflowAndUserCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref GetWorkflowAssignmentsForWorkflowAndUserCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event DeleteWorkflowAssignmentsForDocumentCompletedEventHandler DeleteWorkflowAssignmentsForDocumentCompleted {
-            add { CombineCompletedHandler(ref da, value); }
-            remove { RemoveCompletedHandler(ref da, value); }
+            add { CombineCompletedHandler(ref DeleteWorkflowAssignmentsForDocumentCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref DeleteWorkflowAssignmentsForDocumentCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event SetDocumentWorkflowTaskStatusCompletedEventHandler SetDocumentWorkflowTaskStatusCompleted {
-            add { CombineCompletedHandler(ref db, value); }
-            remove { RemoveCompletedHandler(ref db, value); }
+            add { CombineCompletedHandler(ref SetDocumentWorkflowTaskStatusCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref SetDocumentWorkflowTaskStatusCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event AssignWorkflowTaskCompletedEventHandler AssignWorkflowTaskCompleted {
-            add { CombineCompletedHandler(ref dc, value); }
-            remove { RemoveCompletedHandler(ref dc, value); }
+            add { CombineCompletedHandler(ref AssignWorkflowTaskCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref AssignWorkflowTaskCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event CountOverdueWorkflowTasksForUserCompletedEventHandler CountOverdueWorkflowTasksForUserCompleted {
-            add { CombineCompletedHandler(ref dd, value); }
-            remove { RemoveCompletedHandler(ref dd, value); }
+            add { CombineCompletedHandler(ref CountOverdueWorkflowTasksForUserCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref CountOverdueWorkflowTasksForUserCompletedHandler, value); }
         }
         
         /// <remarks/>
@@ -142,130 +142,130 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
             // File transfer notifications can be raised while the caller is still subscribing or
             // unsubscribing on another thread. The compare-and-swap accessors keep those changes
             // from overwriting one another.
-            add { CombineCompletedHandler(ref de, value); }
-            remove { RemoveCompletedHandler(ref de, value); }
+            add { CombineCompletedHandler(ref UploadTempFileCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref UploadTempFileCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event PrepareToDownloadContainerItemCompletedEventHandler PrepareToDownloadContainerItemCompleted {
-            add { CombineCompletedHandler(ref df, value); }
-            remove { RemoveCompletedHandler(ref df, value); }
+            add { CombineCompletedHandler(ref PrepareToDownloadContainerItemCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref PrepareToDownloadContainerItemCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event DownloadFileChunkCompletedEventHandler DownloadFileChunkCompleted {
-            add { CombineCompletedHandler(ref dg, value); }
-            remove { RemoveCompletedHandler(ref dg, value); }
+            add { CombineCompletedHandler(ref DownloadFileChunkCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref DownloadFileChunkCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event AF_ExtractImagesCompletedEventHandler AF_ExtractImagesCompleted {
-            add { CombineCompletedHandler(ref dh, value); }
-            remove { RemoveCompletedHandler(ref dh, value); }
+            add { CombineCompletedHandler(ref AF_ExtractImagesCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref AF_ExtractImagesCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event AF_SearchDocumentCompletedEventHandler AF_SearchDocumentCompleted {
-            add { CombineCompletedHandler(ref di, value); }
-            remove { RemoveCompletedHandler(ref di, value); }
+            add { CombineCompletedHandler(ref AF_SearchDocumentCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref AF_SearchDocumentCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event AF_SearchDocument2CompletedEventHandler AF_SearchDocument2Completed {
-            add { CombineCompletedHandler(ref dj, value); }
-            remove { RemoveCompletedHandler(ref dj, value); }
+            add { CombineCompletedHandler(ref AF_SearchDocument2CompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref AF_SearchDocument2CompletedHandler, value); }
         }
         
         /// <remarks/>
         public event ROM_LoginCompletedEventHandler ROM_LoginCompleted {
-            add { CombineCompletedHandler(ref dk, value); }
-            remove { RemoveCompletedHandler(ref dk, value); }
+            add { CombineCompletedHandler(ref ROM_LoginCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref ROM_LoginCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event ROM_LogoutCompletedEventHandler ROM_LogoutCompleted {
-            add { CombineCompletedHandler(ref dl, value); }
-            remove { RemoveCompletedHandler(ref dl, value); }
+            add { CombineCompletedHandler(ref ROM_LogoutCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref ROM_LogoutCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event ROM_CabinetsCompletedEventHandler ROM_CabinetsCompleted {
-            add { CombineCompletedHandler(ref dm, value); }
-            remove { RemoveCompletedHandler(ref dm, value); }
+            add { CombineCompletedHandler(ref ROM_CabinetsCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref ROM_CabinetsCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event ROM_SearchCompletedEventHandler ROM_SearchCompleted {
-            add { CombineCompletedHandler(ref dn, value); }
-            remove { RemoveCompletedHandler(ref dn, value); }
+            add { CombineCompletedHandler(ref ROM_SearchCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref ROM_SearchCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event ROM_StartDownloadCompletedEventHandler ROM_StartDownloadCompleted {
-            add { CombineCompletedHandler(ref dp, value); }
-            remove { RemoveCompletedHandler(ref dp, value); }
+            add { CombineCompletedHandler(ref ROM_StartDownloadCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref ROM_StartDownloadCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event TransGlobal_LoginCompletedEventHandler TransGlobal_LoginCompleted {
-            add { CombineCompletedHandler(ref dq, value); }
-            remove { RemoveCompletedHandler(ref dq, value); }
+            add { CombineCompletedHandler(ref TransGlobal_LoginCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref TransGlobal_LoginCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event TransGlobal_LogoutCompletedEventHandler TransGlobal_LogoutCompleted {
-            add { CombineCompletedHandler(ref dr, value); }
-            remove { RemoveCompletedHandler(ref dr, value); }
+            add { CombineCompletedHandler(ref TransGlobal_LogoutCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref TransGlobal_LogoutCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event TransGlobal_DocumentTypesCompletedEventHandler TransGlobal_DocumentTypesCompleted {
-            add { CombineCompletedHandler(ref ds, value); }
-            remove { RemoveCompletedHandler(ref ds, value); }
+            add { CombineCompletedHandler(ref TransGlobal_DocumentTypesCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref TransGlobal_DocumentTypesCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event TransGlobal_SearchCompletedEventHandler TransGlobal_SearchCompleted {
-            add { CombineCompletedHandler(ref dt, value); }
-            remove { RemoveCompletedHandler(ref dt, value); }
+            add { CombineCompletedHandler(ref TransGlobal_SearchCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref TransGlobal_SearchCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event TransGlobal_StartDownloadCompletedEventHandler TransGlobal_StartDownloadCompleted {
-            add { CombineCompletedHandler(ref du, value); }
-            remove { RemoveCompletedHandler(ref du, value); }
+            add { CombineCompletedHandler(ref TransGlobal_StartDownloadCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref TransGlobal_StartDownloadCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event GetDatabasesCompletedEventHandler GetDatabasesCompleted {
-            add { CombineCompletedHandler(ref dv, value); }
-            remove { RemoveCompletedHandler(ref dv, value); }
+            add { CombineCompletedHandler(ref GetDatabasesCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref GetDatabasesCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event LoginSessionsCountCompletedEventHandler LoginSessionsCountCompleted {
-            add { CombineCompletedHandler(ref dw, value); }
-            remove { RemoveCompletedHandler(ref dw, value); }
+            add { CombineCompletedHandler(ref LoginSessionsCountCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref LoginSessionsCountCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event LoginEncryptedCompletedEventHandler LoginEncryptedCompleted {
-            add { CombineCompletedHandler(ref dx, value); }
-            remove { RemoveCompletedHandler(ref dx, value); }
+            add { CombineCompletedHandler(ref LoginEncryptedCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref LoginEncryptedCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event LoginCompletedEventHandler LoginCompleted {
-            add { CombineCompletedHandler(ref dy, value); }
-            remove { RemoveCompletedHandler(ref dy, value); }
+            add { CombineCompletedHandler(ref LoginCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref LoginCompletedHandler, value); }
         }
         
         /// <remarks/>
         public event ReviveSessionCompletedEventHandler ReviveSessionCompleted {
             // Subscribers added after a call has already raised its completion are not called back
             // for that call. The raise uses whatever list the field held at that moment.
-            add { CombineCompletedHandler(ref dz, value); }
-            remove { RemoveCompletedHandler(ref dz, value); }
+            add { CombineCompletedHandler(ref ReviveSessionCompletedHandler, value); }
+            remove { RemoveCompletedHandler(ref ReviveSessionCompletedHandler, value); }
         }
     }
 }

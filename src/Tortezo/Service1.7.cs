@@ -5,219 +5,219 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
     
     
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        private LogoutCompletedEventHandler ea;
+        private LogoutCompletedEventHandler LogoutCompletedHandler;
         
-        private GetDBConnectionContextSettingsCompletedEventHandler eb;
+        private GetDBConnectionContextSettingsCompletedEventHandler GetDBConnectionContextSettingsCompletedHandler;
         
-        private SystemOption_RequirePasswordForDocumentApprovalsCompletedEventHandler ec;
+        private SystemOption_RequirePasswordForDocumentApprovalsCompletedEventHandler SystemOption_RequirePasswordForDocumentApprovalsCompletedHandler;
         
-        private SystemOption_ReviseOnAnnotationsCompletedEventHandler ed;
+        private SystemOption_ReviseOnAnnotationsCompletedEventHandler SystemOption_ReviseOnAnnotationsCompletedHandler;
         
-        private GetSystemOptionsCompletedEventHandler ee;
+        private GetSystemOptionsCompletedEventHandler GetSystemOptionsCompletedHandler;
         
-        private GetCurrentUserCompletedEventHandler ef;
+        private GetCurrentUserCompletedEventHandler GetCurrentUserCompletedHandler;
         
-        private GetAllUsersCompletedEventHandler eg;
+        private GetAllUsersCompletedEventHandler GetAllUsersCompletedHandler;
         
-        private GetAllGroupsCompletedEventHandler eh;
+        private GetAllGroupsCompletedEventHandler GetAllGroupsCompletedHandler;
         
-        private ChangeCurrentUsersEMailAddressCompletedEventHandler ei;
+        private ChangeCurrentUsersEMailAddressCompletedEventHandler ChangeCurrentUsersEMailAddressCompletedHandler;
         
-        private GetAllUserGroupsCompletedEventHandler ej;
+        private GetAllUserGroupsCompletedEventHandler GetAllUserGroupsCompletedHandler;
         
-        private GetAllFolderGroupsCompletedEventHandler ek;
+        private GetAllFolderGroupsCompletedEventHandler GetAllFolderGroupsCompletedHandler;
         
-        private CalculateCurrentUserRBACPermissionsCompletedEventHandler el;
+        private CalculateCurrentUserRBACPermissionsCompletedEventHandler CalculateCurrentUserRBACPermissionsCompletedHandler;
         
-        private GetAllRolesSerializedCompletedEventHandler em;
+        private GetAllRolesSerializedCompletedEventHandler GetAllRolesSerializedCompletedHandler;
         
-        private GetAllFoldersCompletedEventHandler en;
+        private GetAllFoldersCompletedEventHandler GetAllFoldersCompletedHandler;
         
-        private GetCurrentUsersIntraysCompletedEventHandler eo;
+        private GetCurrentUsersIntraysCompletedEventHandler GetCurrentUsersIntraysCompletedHandler;
         
-        private GetOtherUsersIntraysCompletedEventHandler ep;
+        private GetOtherUsersIntraysCompletedEventHandler GetOtherUsersIntraysCompletedHandler;
         
-        private InsertSubIntrayCompletedEventHandler eq;
+        private InsertSubIntrayCompletedEventHandler InsertSubIntrayCompletedHandler;
         
-        private RenameIntrayCompletedEventHandler er;
+        private RenameIntrayCompletedEventHandler RenameIntrayCompletedHandler;
         
-        private ShareIntrayCompletedEventHandler es;
+        private ShareIntrayCompletedEventHandler ShareIntrayCompletedHandler;
         
-        private DeleteIntrayAndContentsCompletedEventHandler et;
+        private DeleteIntrayAndContentsCompletedEventHandler DeleteIntrayAndContentsCompletedHandler;
         
-        private GetMetadataFieldsCompletedEventHandler eu;
+        private GetMetadataFieldsCompletedEventHandler GetMetadataFieldsCompletedHandler;
         
-        private UpdateMetadataListItemsCompletedEventHandler ev;
+        private UpdateMetadataListItemsCompletedEventHandler UpdateMetadataListItemsCompletedHandler;
         
-        private SetMetadataFieldIsIndexedCompletedEventHandler ew;
+        private SetMetadataFieldIsIndexedCompletedEventHandler SetMetadataFieldIsIndexedCompletedHandler;
         
-        private GetCurrentUserRBACCabinetNamesCompletedEventHandler ex;
+        private GetCurrentUserRBACCabinetNamesCompletedEventHandler GetCurrentUserRBACCabinetNamesCompletedHandler;
         
-        private InsertAuditEntryCompletedEventHandler ey;
+        private InsertAuditEntryCompletedEventHandler InsertAuditEntryCompletedHandler;
         
         /// <remarks/>
         public event LogoutCompletedEventHandler LogoutCompleted {
             // Explicit accessors route every subscription into a private delegate field, one per
             // event; the field is what gets raised when the matching asynchronous call completes,
             // so renaming or sharing a field would silently reroute or merge handlers.
-            add { ea += value; }
+            add { LogoutCompletedHandler += value; }
             // Removing a handler that was never added, or removing from a null field, leaves the
             // field unchanged and does not throw; removing the last handler leaves the field null.
-            remove { ea -= value; }
+            remove { LogoutCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event GetDBConnectionContextSettingsCompletedEventHandler GetDBConnectionContextSettingsCompleted {
-            // Each event in this class owns a distinct field, so pairing this event with ea
-            // instead of eb would make connection-settings subscribers fire on logout completion.
-            add { eb += value; }
-            remove { eb -= value; }
+            // Each event in this class owns a distinct field, so pairing this event with LogoutCompletedHandler
+            // instead of GetDBConnectionContextSettingsCompletedHandler would make connection-settings subscribers fire on logout completion.
+            add { GetDBConnectionContextSettingsCompletedHandler += value; }
+            remove { GetDBConnectionContextSettingsCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event SystemOption_RequirePasswordForDocumentApprovalsCompletedEventHandler SystemOption_RequirePasswordForDocumentApprovalsCompleted {
             // Adding the same handler twice makes it run twice per completion, and one removal
             // drops only one of those copies.
-            add { ec += value; }
-            remove { ec -= value; }
+            add { SystemOption_RequirePasswordForDocumentApprovalsCompletedHandler += value; }
+            remove { SystemOption_RequirePasswordForDocumentApprovalsCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event SystemOption_ReviseOnAnnotationsCompletedEventHandler SystemOption_ReviseOnAnnotationsCompleted {
-            add { ed += value; }
-            remove { ed -= value; }
+            add { SystemOption_ReviseOnAnnotationsCompletedHandler += value; }
+            remove { SystemOption_ReviseOnAnnotationsCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event GetSystemOptionsCompletedEventHandler GetSystemOptionsCompleted {
-            add { ee += value; }
-            remove { ee -= value; }
+            add { GetSystemOptionsCompletedHandler += value; }
+            remove { GetSystemOptionsCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event GetCurrentUserCompletedEventHandler GetCurrentUserCompleted {
             // The += and -= on a delegate field here have no locking, so concurrent subscribe and
             // unsubscribe calls from different threads can lose an update.
-            add { ef += value; }
-            remove { ef -= value; }
+            add { GetCurrentUserCompletedHandler += value; }
+            remove { GetCurrentUserCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event GetAllUsersCompletedEventHandler GetAllUsersCompleted {
-            add { eg += value; }
-            remove { eg -= value; }
+            add { GetAllUsersCompletedHandler += value; }
+            remove { GetAllUsersCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event GetAllGroupsCompletedEventHandler GetAllGroupsCompleted {
-            add { eh += value; }
-            remove { eh -= value; }
+            add { GetAllGroupsCompletedHandler += value; }
+            remove { GetAllGroupsCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ChangeCurrentUsersEMailAddressCompletedEventHandler ChangeCurrentUsersEMailAddressCompleted {
-            add { ei += value; }
-            remove { ei -= value; }
+            add { ChangeCurrentUsersEMailAddressCompletedHandler += value; }
+            remove { ChangeCurrentUsersEMailAddressCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event GetAllUserGroupsCompletedEventHandler GetAllUserGroupsCompleted {
-            add { ej += value; }
-            remove { ej -= value; }
+            add { GetAllUserGroupsCompletedHandler += value; }
+            remove { GetAllUserGroupsCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event GetAllFolderGroupsCompletedEventHandler GetAllFolderGroupsCompleted {
-            add { ek += value; }
-            remove { ek -= value; }
+            add { GetAllFolderGroupsCompletedHandler += value; }
+            remove { GetAllFolderGroupsCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event CalculateCurrentUserRBACPermissionsCompletedEventHandler CalculateCurrentUserRBACPermissionsCompleted {
-            add { el += value; }
-            remove { el -= value; }
+            add { CalculateCurrentUserRBACPermissionsCompletedHandler += value; }
+            remove { CalculateCurrentUserRBACPermissionsCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event GetAllRolesSerializedCompletedEventHandler GetAllRolesSerializedCompleted {
-            add { em += value; }
-            remove { em -= value; }
+            add { GetAllRolesSerializedCompletedHandler += value; }
+            remove { GetAllRolesSerializedCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event GetAllFoldersCompletedEventHandler GetAllFoldersCompleted {
-            add { en += value; }
-            remove { en -= value; }
+            add { GetAllFoldersCompletedHandler += value; }
+            remove { GetAllFoldersCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event GetCurrentUsersIntraysCompletedEventHandler GetCurrentUsersIntraysCompleted {
             // The intray events follow the same one-event, one-field pairing; new events must
             // receive a new field rather than reuse one from this list.
-            add { eo += value; }
-            remove { eo -= value; }
+            add { GetCurrentUsersIntraysCompletedHandler += value; }
+            remove { GetCurrentUsersIntraysCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event GetOtherUsersIntraysCompletedEventHandler GetOtherUsersIntraysCompleted {
-            add { ep += value; }
-            remove { ep -= value; }
+            add { GetOtherUsersIntraysCompletedHandler += value; }
+            remove { GetOtherUsersIntraysCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event InsertSubIntrayCompletedEventHandler InsertSubIntrayCompleted {
-            add { eq += value; }
-            remove { eq -= value; }
+            add { InsertSubIntrayCompletedHandler += value; }
+            remove { InsertSubIntrayCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event RenameIntrayCompletedEventHandler RenameIntrayCompleted {
-            add { er += value; }
-            remove { er -= value; }
+            add { RenameIntrayCompletedHandler += value; }
+            remove { RenameIntrayCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event ShareIntrayCompletedEventHandler ShareIntrayCompleted {
-            add { es += value; }
-            remove { es -= value; }
+            add { ShareIntrayCompletedHandler += value; }
+            remove { ShareIntrayCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event DeleteIntrayAndContentsCompletedEventHandler DeleteIntrayAndContentsCompleted {
-            add { et += value; }
-            remove { et -= value; }
+            add { DeleteIntrayAndContentsCompletedHandler += value; }
+            remove { DeleteIntrayAndContentsCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event GetMetadataFieldsCompletedEventHandler GetMetadataFieldsCompleted {
-            add { eu += value; }
-            remove { eu -= value; }
+            add { GetMetadataFieldsCompletedHandler += value; }
+            remove { GetMetadataFieldsCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event UpdateMetadataListItemsCompletedEventHandler UpdateMetadataListItemsCompleted {
-            add { ev += value; }
-            remove { ev -= value; }
+            add { UpdateMetadataListItemsCompletedHandler += value; }
+            remove { UpdateMetadataListItemsCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event SetMetadataFieldIsIndexedCompletedEventHandler SetMetadataFieldIsIndexedCompleted {
-            add { ew += value; }
-            remove { ew -= value; }
+            add { SetMetadataFieldIsIndexedCompletedHandler += value; }
+            remove { SetMetadataFieldIsIndexedCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event GetCurrentUserRBACCabinetNamesCompletedEventHandler GetCurrentUserRBACCabinetNamesCompleted {
-            add { ex += value; }
-            remove { ex -= value; }
+            add { GetCurrentUserRBACCabinetNamesCompletedHandler += value; }
+            remove { GetCurrentUserRBACCabinetNamesCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event InsertAuditEntryCompletedEventHandler InsertAuditEntryCompleted {
             // This accessor pair, like the rest, must add and remove against the same field, or
             // handlers could never be detached.
-            add { ey += value; }
-            remove { ey -= value; }
+            add { InsertAuditEntryCompletedHandler += value; }
+            remove { InsertAuditEntryCompletedHandler -= value; }
         }
     }
 }

@@ -153,9 +153,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnHasDocumentRetentionLicenseOperationCompleted(object arg) {
-            if ((this.d != null)) {
+            if ((this.HasDocumentRetentionLicenseCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.d(this, new HasDocumentRetentionLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.HasDocumentRetentionLicenseCompletedHandler(this, new HasDocumentRetentionLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -177,9 +177,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnHasBasicRBACLicenseOperationCompleted(object arg) {
-            if ((this.f != null)) {
+            if ((this.HasBasicRBACLicenseCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.f(this, new HasBasicRBACLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.HasBasicRBACLicenseCompletedHandler(this, new HasBasicRBACLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

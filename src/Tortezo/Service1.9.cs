@@ -27,14 +27,14 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// then, the result and any error are dropped without notice.
         /// </summary>
         private void OnHasAdvancedRBACLicenseOperationCompleted(object arg) {
-            if ((this.g != null)) {
+            if ((this.HasAdvancedRBACLicenseCompletedHandler != null)) {
                 // InvokeAsync always passes an InvokeCompletedEventArgs here, so this cast relies
                 // on the SoapHttpClientProtocol contract, not on the caller.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are passed through unchanged. Handlers must check
                 // Error before reading the typed result, because the result is not usable when the
                 // call failed.
-                this.g(this, new HasAdvancedRBACLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.HasAdvancedRBACLicenseCompletedHandler(this, new HasAdvancedRBACLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -81,9 +81,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnGetClassificationsListOperationCompleted(object arg) {
-            if ((this.h != null)) {
+            if ((this.GetClassificationsListCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.h(this, new GetClassificationsListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetClassificationsListCompletedHandler(this, new GetClassificationsListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -115,9 +115,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnGetFieldFiltersListOperationCompleted(object arg) {
-            if ((this.i != null)) {
+            if ((this.GetFieldFiltersListCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.i(this, new GetFieldFiltersListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetFieldFiltersListCompletedHandler(this, new GetFieldFiltersListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -152,9 +152,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnListData_GetListOperationCompleted(object arg) {
-            if ((this.j != null)) {
+            if ((this.ListData_GetListCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.j(this, new ListData_GetListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ListData_GetListCompletedHandler(this, new ListData_GetListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -207,9 +207,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnListData_AddNewItemsOperationCompleted(object arg) {
-            if ((this.k != null)) {
+            if ((this.ListData_AddNewItemsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.k(this, new ListData_AddNewItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ListData_AddNewItemsCompletedHandler(this, new ListData_AddNewItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -267,9 +267,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnListData_RenameItemOperationCompleted(object arg) {
-            if ((this.l != null)) {
+            if ((this.ListData_RenameItemCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.l(this, new ListData_RenameItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ListData_RenameItemCompletedHandler(this, new ListData_RenameItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -312,9 +312,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnListData_DeleteItemsOperationCompleted(object arg) {
-            if ((this.m != null)) {
+            if ((this.ListData_DeleteItemsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.m(this, new ListData_DeleteItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ListData_DeleteItemsCompletedHandler(this, new ListData_DeleteItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -349,9 +349,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnListData_ReloadListOperationCompleted(object arg) {
-            if ((this.n != null)) {
+            if ((this.ListData_ReloadListCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.n(this, new ListData_ReloadListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ListData_ReloadListCompletedHandler(this, new ListData_ReloadListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -387,9 +387,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnListData_ReplaceListOperationCompleted(object arg) {
-            if ((this.o != null)) {
+            if ((this.ListData_ReplaceListCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.o(this, new ListData_ReplaceListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ListData_ReplaceListCompletedHandler(this, new ListData_ReplaceListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -422,9 +422,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnListData_RestoreFromExternalDataSourceOperationCompleted(object arg) {
-            if ((this.p != null)) {
+            if ((this.ListData_RestoreFromExternalDataSourceCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.p(this, new ListData_RestoreFromExternalDataSourceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ListData_RestoreFromExternalDataSourceCompletedHandler(this, new ListData_RestoreFromExternalDataSourceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -456,9 +456,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnObraLiaMAPS_IsInstalledOperationCompleted(object arg) {
-            if ((this.q != null)) {
+            if ((this.ObraLiaMAPS_IsInstalledCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.q(this, new ObraLiaMAPS_IsInstalledCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ObraLiaMAPS_IsInstalledCompletedHandler(this, new ObraLiaMAPS_IsInstalledCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -490,9 +490,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnObraLiaMAPS_EnsureMAPSDataLoadedOperationCompleted(object arg) {
-            if ((this.r != null)) {
+            if ((this.ObraLiaMAPS_EnsureMAPSDataLoadedCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.r(this, new ObraLiaMAPS_EnsureMAPSDataLoadedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ObraLiaMAPS_EnsureMAPSDataLoadedCompletedHandler(this, new ObraLiaMAPS_EnsureMAPSDataLoadedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -537,9 +537,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnObraLiaMAPS_FindMatchingRecordsOperationCompleted(object arg) {
-            if ((this.s != null)) {
+            if ((this.ObraLiaMAPS_FindMatchingRecordsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.s(this, new ObraLiaMAPS_FindMatchingRecordsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ObraLiaMAPS_FindMatchingRecordsCompletedHandler(this, new ObraLiaMAPS_FindMatchingRecordsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -572,9 +572,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         }
         
         private void OnGetWindowsPrincipalOperationCompleted(object arg) {
-            if ((this.t != null)) {
+            if ((this.GetWindowsPrincipalCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.t(this, new GetWindowsPrincipalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetWindowsPrincipalCompletedHandler(this, new GetWindowsPrincipalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }
