@@ -60,46 +60,44 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
             add {
                 // The field is read once here; every later pass takes its starting list from
                 // CompareExchange's return value rather than reading SearchSingleDocumentCompletedHandler again.
-                SearchSingleDocumentCompletedEventHandler h
+                SearchSingleDocumentCompletedEventHandler current
                     = this.SearchSingleDocumentCompletedHandler;
-                SearchSingleDocumentCompletedEventHandler @event;
+                SearchSingleDocumentCompletedEventHandler previous;
                 do {
-                    // @event is the list this pass was built from and is what CompareExchange
-                    // compares SearchSingleDocumentCompletedHandler against; h carries the value seen last, so after a failed swap
+                    // previous is the list this pass was built from and is what CompareExchange
+                    // compares SearchSingleDocumentCompletedHandler against; current carries the value seen last, so after a failed swap
                     // the next pass starts from the current list.
-                    @event = h;
-                    SearchSingleDocumentCompletedEventHandler h2
-                        = ((SearchSingleDocumentCompletedEventHandler)(System.Delegate.Combine(@event, value)));
-                    // CompareExchange writes h2 into SearchSingleDocumentCompletedHandler only if SearchSingleDocumentCompletedHandler still holds the list this pass
+                    previous = current;
+                    SearchSingleDocumentCompletedEventHandler updated
+                        = ((SearchSingleDocumentCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    // CompareExchange writes updated into SearchSingleDocumentCompletedHandler only if SearchSingleDocumentCompletedHandler still holds the list this pass
                     // was built from, and returns what SearchSingleDocumentCompletedHandler held at that moment. If another thread
                     // changed SearchSingleDocumentCompletedHandler in between, the stored value is left alone and the loop tries
                     // again with that newer list, so neither thread's subscription is lost.
-                    h = System.Threading.Interlocked.CompareExchange<SearchSingleDocumentCompletedEventHandler>(ref this.SearchSingleDocumentCompletedHandler, h2, @event);
+                    current = System.Threading.Interlocked.CompareExchange<SearchSingleDocumentCompletedEventHandler>(ref this.SearchSingleDocumentCompletedHandler, updated, previous);
                 }
-                    // The loop ends only when the value CompareExchange returned is the one this
-                    // pass started from, which means h2 was stored. Under contention it may run
-                    // several times, but each pass only rebuilds an immutable delegate, so a retry
-                    // never leaves a partial list behind.
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                // The loop ends only when the value CompareExchange returned is the one this
+                // pass started from, which means updated was stored. Under contention it may run
+                // several times, but each pass only rebuilds an immutable delegate, so a retry
+                // never leaves a partial list behind.
+                while (current != previous);
             }
             // Unsubscribing uses the same lock-free loop as add, so add and remove from different
             // threads may overlap without dropping each other's change.
             remove {
-                SearchSingleDocumentCompletedEventHandler h
+                SearchSingleDocumentCompletedEventHandler current
                     = this.SearchSingleDocumentCompletedHandler;
-                SearchSingleDocumentCompletedEventHandler @event;
+                SearchSingleDocumentCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    SearchSingleDocumentCompletedEventHandler h2
-                        = ((SearchSingleDocumentCompletedEventHandler)(System.Delegate.Remove(@event, value)));
+                    previous = current;
+                    SearchSingleDocumentCompletedEventHandler updated
+                        = ((SearchSingleDocumentCompletedEventHandler)(System.Delegate.Remove(previous, value)));
                     // Same compare-and-swap as in add: the removal is stored only if SearchSingleDocumentCompletedHandler was not
-                    // changed by another thread while h2 was being built; otherwise it is
+                    // changed by another thread while updated was being built; otherwise it is
                     // recomputed from the newer list.
-                    h = System.Threading.Interlocked.CompareExchange<SearchSingleDocumentCompletedEventHandler>(ref this.SearchSingleDocumentCompletedHandler, h2, @event);
+                    current = System.Threading.Interlocked.CompareExchange<SearchSingleDocumentCompletedEventHandler>(ref this.SearchSingleDocumentCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
         }
         
@@ -110,34 +108,32 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event DeleteSingleDocumentUrlCompletedEventHandler DeleteSingleDocumentUrlCompleted {
             add {
-                DeleteSingleDocumentUrlCompletedEventHandler h
+                DeleteSingleDocumentUrlCompletedEventHandler current
                     = this.DeleteSingleDocumentUrlCompletedHandler;
-                DeleteSingleDocumentUrlCompletedEventHandler @event;
+                DeleteSingleDocumentUrlCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    DeleteSingleDocumentUrlCompletedEventHandler h2
-                        = ((DeleteSingleDocumentUrlCompletedEventHandler)(System.Delegate.Combine(@event, value)));
-                    // Stores the combined list into DeleteSingleDocumentUrlCompletedHandler only if DeleteSingleDocumentUrlCompletedHandler still equals @event; on a race
+                    previous = current;
+                    DeleteSingleDocumentUrlCompletedEventHandler updated
+                        = ((DeleteSingleDocumentUrlCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    // Stores the combined list into DeleteSingleDocumentUrlCompletedHandler only if DeleteSingleDocumentUrlCompletedHandler still equals previous; on a race
                     // the loop rebuilds from the value returned.
-                    h = System.Threading.Interlocked.CompareExchange<DeleteSingleDocumentUrlCompletedEventHandler>(ref this.DeleteSingleDocumentUrlCompletedHandler, h2, @event);
+                    current = System.Threading.Interlocked.CompareExchange<DeleteSingleDocumentUrlCompletedEventHandler>(ref this.DeleteSingleDocumentUrlCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
             remove {
-                DeleteSingleDocumentUrlCompletedEventHandler h
+                DeleteSingleDocumentUrlCompletedEventHandler current
                     = this.DeleteSingleDocumentUrlCompletedHandler;
-                DeleteSingleDocumentUrlCompletedEventHandler @event;
+                DeleteSingleDocumentUrlCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    DeleteSingleDocumentUrlCompletedEventHandler h2
-                        = ((DeleteSingleDocumentUrlCompletedEventHandler)(System.Delegate.Remove(@event, value)));
+                    previous = current;
+                    DeleteSingleDocumentUrlCompletedEventHandler updated
+                        = ((DeleteSingleDocumentUrlCompletedEventHandler)(System.Delegate.Remove(previous, value)));
                     // A handler that is not in DeleteSingleDocumentUrlCompletedHandler leaves the list unchanged, and the loop exits at
                     // once.
-                    h = System.Threading.Interlocked.CompareExchange<DeleteSingleDocumentUrlCompletedEventHandler>(ref this.DeleteSingleDocumentUrlCompletedHandler, h2, @event);
+                    current = System.Threading.Interlocked.CompareExchange<DeleteSingleDocumentUrlCompletedEventHandler>(ref this.DeleteSingleDocumentUrlCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
         }
         
@@ -147,33 +143,31 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event UniversalSearchCompletedEventHandler UniversalSearchCompleted {
             add {
-                UniversalSearchCompletedEventHandler h
+                UniversalSearchCompletedEventHandler current
                     = this.UniversalSearchCompletedHandler;
-                UniversalSearchCompletedEventHandler @event;
+                UniversalSearchCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    UniversalSearchCompletedEventHandler h2
-                        = ((UniversalSearchCompletedEventHandler)(System.Delegate.Combine(@event, value)));
+                    previous = current;
+                    UniversalSearchCompletedEventHandler updated
+                        = ((UniversalSearchCompletedEventHandler)(System.Delegate.Combine(previous, value)));
                     // Retries until UniversalSearchCompletedHandler is replaced from the exact list this pass read.
-                    h = System.Threading.Interlocked.CompareExchange<UniversalSearchCompletedEventHandler>(ref this.UniversalSearchCompletedHandler, h2, @event);
+                    current = System.Threading.Interlocked.CompareExchange<UniversalSearchCompletedEventHandler>(ref this.UniversalSearchCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
             remove {
-                UniversalSearchCompletedEventHandler h
+                UniversalSearchCompletedEventHandler current
                     = this.UniversalSearchCompletedHandler;
-                UniversalSearchCompletedEventHandler @event;
+                UniversalSearchCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    UniversalSearchCompletedEventHandler h2
-                        = ((UniversalSearchCompletedEventHandler)(System.Delegate.Remove(@event, value)));
+                    previous = current;
+                    UniversalSearchCompletedEventHandler updated
+                        = ((UniversalSearchCompletedEventHandler)(System.Delegate.Remove(previous, value)));
                     // Removing the last handler leaves UniversalSearchCompletedHandler null, so code raising this event has to
                     // allow for having no subscribers.
-                    h = System.Threading.Interlocked.CompareExchange<UniversalSearchCompletedEventHandler>(ref this.UniversalSearchCompletedHandler, h2, @event);
+                    current = System.Threading.Interlocked.CompareExchange<UniversalSearchCompletedEventHandler>(ref this.UniversalSearchCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
         }
         
@@ -183,31 +177,29 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event UniversalSearch2CompletedEventHandler UniversalSearch2Completed {
             add {
-                UniversalSearch2CompletedEventHandler h
+                UniversalSearch2CompletedEventHandler current
                     = this.UniversalSearch2CompletedHandler;
-                UniversalSearch2CompletedEventHandler @event;
+                UniversalSearch2CompletedEventHandler previous;
                 do {
-                    @event = h;
-                    UniversalSearch2CompletedEventHandler h2
-                        = ((UniversalSearch2CompletedEventHandler)(System.Delegate.Combine(@event, value)));
+                    previous = current;
+                    UniversalSearch2CompletedEventHandler updated
+                        = ((UniversalSearch2CompletedEventHandler)(System.Delegate.Combine(previous, value)));
                     // Compare-and-swap on be; a lost race means one more pass, not a lost handler.
-                    h = System.Threading.Interlocked.CompareExchange<UniversalSearch2CompletedEventHandler>(ref this.UniversalSearch2CompletedHandler, h2, @event);
+                    current = System.Threading.Interlocked.CompareExchange<UniversalSearch2CompletedEventHandler>(ref this.UniversalSearch2CompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
             remove {
-                UniversalSearch2CompletedEventHandler h
+                UniversalSearch2CompletedEventHandler current
                     = this.UniversalSearch2CompletedHandler;
-                UniversalSearch2CompletedEventHandler @event;
+                UniversalSearch2CompletedEventHandler previous;
                 do {
-                    @event = h;
-                    UniversalSearch2CompletedEventHandler h2
-                        = ((UniversalSearch2CompletedEventHandler)(System.Delegate.Remove(@event, value)));
-                    h = System.Threading.Interlocked.CompareExchange<UniversalSearch2CompletedEventHandler>(ref this.UniversalSearch2CompletedHandler, h2, @event);
+                    previous = current;
+                    UniversalSearch2CompletedEventHandler updated
+                        = ((UniversalSearch2CompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<UniversalSearch2CompletedEventHandler>(ref this.UniversalSearch2CompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
         }
         
@@ -217,33 +209,31 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event ImportAndIndexExCompletedEventHandler ImportAndIndexExCompleted {
             add {
-                ImportAndIndexExCompletedEventHandler h
+                ImportAndIndexExCompletedEventHandler current
                     = this.ImportAndIndexExCompletedHandler;
-                ImportAndIndexExCompletedEventHandler @event;
+                ImportAndIndexExCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    ImportAndIndexExCompletedEventHandler h2
-                        = ((ImportAndIndexExCompletedEventHandler)(System.Delegate.Combine(@event, value)));
-                    // Writes ImportAndIndexExCompletedHandler only if it still holds @event; otherwise the loop starts over from
+                    previous = current;
+                    ImportAndIndexExCompletedEventHandler updated
+                        = ((ImportAndIndexExCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    // Writes ImportAndIndexExCompletedHandler only if it still holds previous; otherwise the loop starts over from
                     // the returned list.
-                    h = System.Threading.Interlocked.CompareExchange<ImportAndIndexExCompletedEventHandler>(ref this.ImportAndIndexExCompletedHandler, h2, @event);
+                    current = System.Threading.Interlocked.CompareExchange<ImportAndIndexExCompletedEventHandler>(ref this.ImportAndIndexExCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
             remove {
-                ImportAndIndexExCompletedEventHandler h
+                ImportAndIndexExCompletedEventHandler current
                     = this.ImportAndIndexExCompletedHandler;
-                ImportAndIndexExCompletedEventHandler @event;
+                ImportAndIndexExCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    ImportAndIndexExCompletedEventHandler h2
-                        = ((ImportAndIndexExCompletedEventHandler)(System.Delegate.Remove(@event, value)));
+                    previous = current;
+                    ImportAndIndexExCompletedEventHandler updated
+                        = ((ImportAndIndexExCompletedEventHandler)(System.Delegate.Remove(previous, value)));
                     // Removes only the last matching copy of value from ImportAndIndexExCompletedHandler.
-                    h = System.Threading.Interlocked.CompareExchange<ImportAndIndexExCompletedEventHandler>(ref this.ImportAndIndexExCompletedHandler, h2, @event);
+                    current = System.Threading.Interlocked.CompareExchange<ImportAndIndexExCompletedEventHandler>(ref this.ImportAndIndexExCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
         }
         
@@ -253,31 +243,29 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event UniversalReIndexDocumentCompletedEventHandler UniversalReIndexDocumentCompleted {
             add {
-                UniversalReIndexDocumentCompletedEventHandler h
+                UniversalReIndexDocumentCompletedEventHandler current
                     = this.UniversalReIndexDocumentCompletedHandler;
-                UniversalReIndexDocumentCompletedEventHandler @event;
+                UniversalReIndexDocumentCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    UniversalReIndexDocumentCompletedEventHandler h2
-                        = ((UniversalReIndexDocumentCompletedEventHandler)(System.Delegate.Combine(@event, value)));
+                    previous = current;
+                    UniversalReIndexDocumentCompletedEventHandler updated
+                        = ((UniversalReIndexDocumentCompletedEventHandler)(System.Delegate.Combine(previous, value)));
                     // Compare-and-swap on UniversalReIndexDocumentCompletedHandler, retried until no other thread changed it in between.
-                    h = System.Threading.Interlocked.CompareExchange<UniversalReIndexDocumentCompletedEventHandler>(ref this.UniversalReIndexDocumentCompletedHandler, h2, @event);
+                    current = System.Threading.Interlocked.CompareExchange<UniversalReIndexDocumentCompletedEventHandler>(ref this.UniversalReIndexDocumentCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
             remove {
-                UniversalReIndexDocumentCompletedEventHandler h
+                UniversalReIndexDocumentCompletedEventHandler current
                     = this.UniversalReIndexDocumentCompletedHandler;
-                UniversalReIndexDocumentCompletedEventHandler @event;
+                UniversalReIndexDocumentCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    UniversalReIndexDocumentCompletedEventHandler h2
-                        = ((UniversalReIndexDocumentCompletedEventHandler)(System.Delegate.Remove(@event, value)));
-                    h = System.Threading.Interlocked.CompareExchange<UniversalReIndexDocumentCompletedEventHandler>(ref this.UniversalReIndexDocumentCompletedHandler, h2, @event);
+                    previous = current;
+                    UniversalReIndexDocumentCompletedEventHandler updated
+                        = ((UniversalReIndexDocumentCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<UniversalReIndexDocumentCompletedEventHandler>(ref this.UniversalReIndexDocumentCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
         }
         
@@ -286,31 +274,29 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event StartDocumentDownloadCompletedEventHandler StartDocumentDownloadCompleted {
             add {
-                StartDocumentDownloadCompletedEventHandler h
+                StartDocumentDownloadCompletedEventHandler current
                     = this.StartDocumentDownloadCompletedHandler;
-                StartDocumentDownloadCompletedEventHandler @event;
+                StartDocumentDownloadCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    StartDocumentDownloadCompletedEventHandler h2
-                        = ((StartDocumentDownloadCompletedEventHandler)(System.Delegate.Combine(@event, value)));
+                    previous = current;
+                    StartDocumentDownloadCompletedEventHandler updated
+                        = ((StartDocumentDownloadCompletedEventHandler)(System.Delegate.Combine(previous, value)));
                     // Replaces StartDocumentDownloadCompletedHandler only when it still holds the list this pass read.
-                    h = System.Threading.Interlocked.CompareExchange<StartDocumentDownloadCompletedEventHandler>(ref this.StartDocumentDownloadCompletedHandler, h2, @event);
+                    current = System.Threading.Interlocked.CompareExchange<StartDocumentDownloadCompletedEventHandler>(ref this.StartDocumentDownloadCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
             remove {
-                StartDocumentDownloadCompletedEventHandler h
+                StartDocumentDownloadCompletedEventHandler current
                     = this.StartDocumentDownloadCompletedHandler;
-                StartDocumentDownloadCompletedEventHandler @event;
+                StartDocumentDownloadCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    StartDocumentDownloadCompletedEventHandler h2
-                        = ((StartDocumentDownloadCompletedEventHandler)(System.Delegate.Remove(@event, value)));
-                    h = System.Threading.Interlocked.CompareExchange<StartDocumentDownloadCompletedEventHandler>(ref this.StartDocumentDownloadCompletedHandler, h2, @event);
+                    previous = current;
+                    StartDocumentDownloadCompletedEventHandler updated
+                        = ((StartDocumentDownloadCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<StartDocumentDownloadCompletedEventHandler>(ref this.StartDocumentDownloadCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
         }
         
@@ -319,31 +305,29 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event GetCabinetMetadataInfoCompletedEventHandler GetCabinetMetadataInfoCompleted {
             add {
-                GetCabinetMetadataInfoCompletedEventHandler h
+                GetCabinetMetadataInfoCompletedEventHandler current
                     = this.GetCabinetMetadataInfoCompletedHandler;
-                GetCabinetMetadataInfoCompletedEventHandler @event;
+                GetCabinetMetadataInfoCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    GetCabinetMetadataInfoCompletedEventHandler h2
-                        = ((GetCabinetMetadataInfoCompletedEventHandler)(System.Delegate.Combine(@event, value)));
+                    previous = current;
+                    GetCabinetMetadataInfoCompletedEventHandler updated
+                        = ((GetCabinetMetadataInfoCompletedEventHandler)(System.Delegate.Combine(previous, value)));
                     // Compare-and-swap on GetCabinetMetadataInfoCompletedHandler; the loop repeats after a concurrent change.
-                    h = System.Threading.Interlocked.CompareExchange<GetCabinetMetadataInfoCompletedEventHandler>(ref this.GetCabinetMetadataInfoCompletedHandler, h2, @event);
+                    current = System.Threading.Interlocked.CompareExchange<GetCabinetMetadataInfoCompletedEventHandler>(ref this.GetCabinetMetadataInfoCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
             remove {
-                GetCabinetMetadataInfoCompletedEventHandler h
+                GetCabinetMetadataInfoCompletedEventHandler current
                     = this.GetCabinetMetadataInfoCompletedHandler;
-                GetCabinetMetadataInfoCompletedEventHandler @event;
+                GetCabinetMetadataInfoCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    GetCabinetMetadataInfoCompletedEventHandler h2
-                        = ((GetCabinetMetadataInfoCompletedEventHandler)(System.Delegate.Remove(@event, value)));
-                    h = System.Threading.Interlocked.CompareExchange<GetCabinetMetadataInfoCompletedEventHandler>(ref this.GetCabinetMetadataInfoCompletedHandler, h2, @event);
+                    previous = current;
+                    GetCabinetMetadataInfoCompletedEventHandler updated
+                        = ((GetCabinetMetadataInfoCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<GetCabinetMetadataInfoCompletedEventHandler>(ref this.GetCabinetMetadataInfoCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
         }
         
@@ -352,31 +336,29 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event GetChildListItemsCompletedEventHandler GetChildListItemsCompleted {
             add {
-                GetChildListItemsCompletedEventHandler h
+                GetChildListItemsCompletedEventHandler current
                     = this.GetChildListItemsCompletedHandler;
-                GetChildListItemsCompletedEventHandler @event;
+                GetChildListItemsCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    GetChildListItemsCompletedEventHandler h2
-                        = ((GetChildListItemsCompletedEventHandler)(System.Delegate.Combine(@event, value)));
+                    previous = current;
+                    GetChildListItemsCompletedEventHandler updated
+                        = ((GetChildListItemsCompletedEventHandler)(System.Delegate.Combine(previous, value)));
                     // Writes GetChildListItemsCompletedHandler only if it is unchanged since this pass read it.
-                    h = System.Threading.Interlocked.CompareExchange<GetChildListItemsCompletedEventHandler>(ref this.GetChildListItemsCompletedHandler, h2, @event);
+                    current = System.Threading.Interlocked.CompareExchange<GetChildListItemsCompletedEventHandler>(ref this.GetChildListItemsCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
             remove {
-                GetChildListItemsCompletedEventHandler h
+                GetChildListItemsCompletedEventHandler current
                     = this.GetChildListItemsCompletedHandler;
-                GetChildListItemsCompletedEventHandler @event;
+                GetChildListItemsCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    GetChildListItemsCompletedEventHandler h2
-                        = ((GetChildListItemsCompletedEventHandler)(System.Delegate.Remove(@event, value)));
-                    h = System.Threading.Interlocked.CompareExchange<GetChildListItemsCompletedEventHandler>(ref this.GetChildListItemsCompletedHandler, h2, @event);
+                    previous = current;
+                    GetChildListItemsCompletedEventHandler updated
+                        = ((GetChildListItemsCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<GetChildListItemsCompletedEventHandler>(ref this.GetChildListItemsCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
         }
         
@@ -385,31 +367,29 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event ImportToIntrayCompletedEventHandler ImportToIntrayCompleted {
             add {
-                ImportToIntrayCompletedEventHandler h
+                ImportToIntrayCompletedEventHandler current
                     = this.ImportToIntrayCompletedHandler;
-                ImportToIntrayCompletedEventHandler @event;
+                ImportToIntrayCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    ImportToIntrayCompletedEventHandler h2
-                        = ((ImportToIntrayCompletedEventHandler)(System.Delegate.Combine(@event, value)));
+                    previous = current;
+                    ImportToIntrayCompletedEventHandler updated
+                        = ((ImportToIntrayCompletedEventHandler)(System.Delegate.Combine(previous, value)));
                     // Compare-and-swap on ImportToIntrayCompletedHandler, retried on contention.
-                    h = System.Threading.Interlocked.CompareExchange<ImportToIntrayCompletedEventHandler>(ref this.ImportToIntrayCompletedHandler, h2, @event);
+                    current = System.Threading.Interlocked.CompareExchange<ImportToIntrayCompletedEventHandler>(ref this.ImportToIntrayCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
             remove {
-                ImportToIntrayCompletedEventHandler h
+                ImportToIntrayCompletedEventHandler current
                     = this.ImportToIntrayCompletedHandler;
-                ImportToIntrayCompletedEventHandler @event;
+                ImportToIntrayCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    ImportToIntrayCompletedEventHandler h2
-                        = ((ImportToIntrayCompletedEventHandler)(System.Delegate.Remove(@event, value)));
-                    h = System.Threading.Interlocked.CompareExchange<ImportToIntrayCompletedEventHandler>(ref this.ImportToIntrayCompletedHandler, h2, @event);
+                    previous = current;
+                    ImportToIntrayCompletedEventHandler updated
+                        = ((ImportToIntrayCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<ImportToIntrayCompletedEventHandler>(ref this.ImportToIntrayCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
         }
         
@@ -419,31 +399,29 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event ImportToIntray2CompletedEventHandler ImportToIntray2Completed {
             add {
-                ImportToIntray2CompletedEventHandler h
+                ImportToIntray2CompletedEventHandler current
                     = this.ImportToIntray2CompletedHandler;
-                ImportToIntray2CompletedEventHandler @event;
+                ImportToIntray2CompletedEventHandler previous;
                 do {
-                    @event = h;
-                    ImportToIntray2CompletedEventHandler h2
-                        = ((ImportToIntray2CompletedEventHandler)(System.Delegate.Combine(@event, value)));
-                    // Replaces ImportToIntray2CompletedHandler only when it still equals @event.
-                    h = System.Threading.Interlocked.CompareExchange<ImportToIntray2CompletedEventHandler>(ref this.ImportToIntray2CompletedHandler, h2, @event);
+                    previous = current;
+                    ImportToIntray2CompletedEventHandler updated
+                        = ((ImportToIntray2CompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    // Replaces ImportToIntray2CompletedHandler only when it still equals previous.
+                    current = System.Threading.Interlocked.CompareExchange<ImportToIntray2CompletedEventHandler>(ref this.ImportToIntray2CompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
             remove {
-                ImportToIntray2CompletedEventHandler h
+                ImportToIntray2CompletedEventHandler current
                     = this.ImportToIntray2CompletedHandler;
-                ImportToIntray2CompletedEventHandler @event;
+                ImportToIntray2CompletedEventHandler previous;
                 do {
-                    @event = h;
-                    ImportToIntray2CompletedEventHandler h2
-                        = ((ImportToIntray2CompletedEventHandler)(System.Delegate.Remove(@event, value)));
-                    h = System.Threading.Interlocked.CompareExchange<ImportToIntray2CompletedEventHandler>(ref this.ImportToIntray2CompletedHandler, h2, @event);
+                    previous = current;
+                    ImportToIntray2CompletedEventHandler updated
+                        = ((ImportToIntray2CompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<ImportToIntray2CompletedEventHandler>(ref this.ImportToIntray2CompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
         }
         
@@ -452,31 +430,29 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event UpdateImageFileAndMajorRevisionCompletedEventHandler UpdateImageFileAndMajorRevisionCompleted {
             add {
-                UpdateImageFileAndMajorRevisionCompletedEventHandler h
+                UpdateImageFileAndMajorRevisionCompletedEventHandler current
                     = this.UpdateImageFileAndMajorRevisionCompletedHandler;
-                UpdateImageFileAndMajorRevisionCompletedEventHandler @event;
+                UpdateImageFileAndMajorRevisionCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    UpdateImageFileAndMajorRevisionCompletedEventHandler h2
-                        = ((UpdateImageFileAndMajorRevisionCompletedEventHandler)(System.Delegate.Combine(@event, value)));
+                    previous = current;
+                    UpdateImageFileAndMajorRevisionCompletedEventHandler updated
+                        = ((UpdateImageFileAndMajorRevisionCompletedEventHandler)(System.Delegate.Combine(previous, value)));
                     // Compare-and-swap on UpdateImageFileAndMajorRevisionCompletedHandler; a failed swap gives the newer list to retry with.
-                    h = System.Threading.Interlocked.CompareExchange<UpdateImageFileAndMajorRevisionCompletedEventHandler>(ref this.UpdateImageFileAndMajorRevisionCompletedHandler, h2, @event);
+                    current = System.Threading.Interlocked.CompareExchange<UpdateImageFileAndMajorRevisionCompletedEventHandler>(ref this.UpdateImageFileAndMajorRevisionCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
             remove {
-                UpdateImageFileAndMajorRevisionCompletedEventHandler h
+                UpdateImageFileAndMajorRevisionCompletedEventHandler current
                     = this.UpdateImageFileAndMajorRevisionCompletedHandler;
-                UpdateImageFileAndMajorRevisionCompletedEventHandler @event;
+                UpdateImageFileAndMajorRevisionCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    UpdateImageFileAndMajorRevisionCompletedEventHandler h2
-                        = ((UpdateImageFileAndMajorRevisionCompletedEventHandler)(System.Delegate.Remove(@event, value)));
-                    h = System.Threading.Interlocked.CompareExchange<UpdateImageFileAndMajorRevisionCompletedEventHandler>(ref this.UpdateImageFileAndMajorRevisionCompletedHandler, h2, @event);
+                    previous = current;
+                    UpdateImageFileAndMajorRevisionCompletedEventHandler updated
+                        = ((UpdateImageFileAndMajorRevisionCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<UpdateImageFileAndMajorRevisionCompletedEventHandler>(ref this.UpdateImageFileAndMajorRevisionCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
         }
 
@@ -485,31 +461,29 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event GetDocumentAssetFilesInfoCompletedEventHandler GetDocumentAssetFilesInfoCompleted {
             add {
-                GetDocumentAssetFilesInfoCompletedEventHandler h
+                GetDocumentAssetFilesInfoCompletedEventHandler current
                     = this.GetDocumentAssetFilesInfoCompletedHandler;
-                GetDocumentAssetFilesInfoCompletedEventHandler @event;
+                GetDocumentAssetFilesInfoCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    GetDocumentAssetFilesInfoCompletedEventHandler h2
-                        = ((GetDocumentAssetFilesInfoCompletedEventHandler)(System.Delegate.Combine(@event, value)));
+                    previous = current;
+                    GetDocumentAssetFilesInfoCompletedEventHandler updated
+                        = ((GetDocumentAssetFilesInfoCompletedEventHandler)(System.Delegate.Combine(previous, value)));
                     // Writes GetDocumentAssetFilesInfoCompletedHandler only if no other thread changed it during this pass.
-                    h = System.Threading.Interlocked.CompareExchange<GetDocumentAssetFilesInfoCompletedEventHandler>(ref this.GetDocumentAssetFilesInfoCompletedHandler, h2, @event);
+                    current = System.Threading.Interlocked.CompareExchange<GetDocumentAssetFilesInfoCompletedEventHandler>(ref this.GetDocumentAssetFilesInfoCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
             remove {
-                GetDocumentAssetFilesInfoCompletedEventHandler h
+                GetDocumentAssetFilesInfoCompletedEventHandler current
                     = this.GetDocumentAssetFilesInfoCompletedHandler;
-                GetDocumentAssetFilesInfoCompletedEventHandler @event;
+                GetDocumentAssetFilesInfoCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    GetDocumentAssetFilesInfoCompletedEventHandler h2
-                        = ((GetDocumentAssetFilesInfoCompletedEventHandler)(System.Delegate.Remove(@event, value)));
-                    h = System.Threading.Interlocked.CompareExchange<GetDocumentAssetFilesInfoCompletedEventHandler>(ref this.GetDocumentAssetFilesInfoCompletedHandler, h2, @event);
+                    previous = current;
+                    GetDocumentAssetFilesInfoCompletedEventHandler updated
+                        = ((GetDocumentAssetFilesInfoCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<GetDocumentAssetFilesInfoCompletedEventHandler>(ref this.GetDocumentAssetFilesInfoCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
         }
         
@@ -518,31 +492,29 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event GetUserInboxMessagesCompletedEventHandler GetUserInboxMessagesCompleted {
             add {
-                GetUserInboxMessagesCompletedEventHandler h
+                GetUserInboxMessagesCompletedEventHandler current
                     = this.GetUserInboxMessagesCompletedHandler;
-                GetUserInboxMessagesCompletedEventHandler @event;
+                GetUserInboxMessagesCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    GetUserInboxMessagesCompletedEventHandler h2
-                        = ((GetUserInboxMessagesCompletedEventHandler)(System.Delegate.Combine(@event, value)));
+                    previous = current;
+                    GetUserInboxMessagesCompletedEventHandler updated
+                        = ((GetUserInboxMessagesCompletedEventHandler)(System.Delegate.Combine(previous, value)));
                     // Compare-and-swap on GetUserInboxMessagesCompletedHandler, retried until it succeeds.
-                    h = System.Threading.Interlocked.CompareExchange<GetUserInboxMessagesCompletedEventHandler>(ref this.GetUserInboxMessagesCompletedHandler, h2, @event);
+                    current = System.Threading.Interlocked.CompareExchange<GetUserInboxMessagesCompletedEventHandler>(ref this.GetUserInboxMessagesCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
             remove {
-                GetUserInboxMessagesCompletedEventHandler h
+                GetUserInboxMessagesCompletedEventHandler current
                     = this.GetUserInboxMessagesCompletedHandler;
-                GetUserInboxMessagesCompletedEventHandler @event;
+                GetUserInboxMessagesCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    GetUserInboxMessagesCompletedEventHandler h2
-                        = ((GetUserInboxMessagesCompletedEventHandler)(System.Delegate.Remove(@event, value)));
-                    h = System.Threading.Interlocked.CompareExchange<GetUserInboxMessagesCompletedEventHandler>(ref this.GetUserInboxMessagesCompletedHandler, h2, @event);
+                    previous = current;
+                    GetUserInboxMessagesCompletedEventHandler updated
+                        = ((GetUserInboxMessagesCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<GetUserInboxMessagesCompletedEventHandler>(ref this.GetUserInboxMessagesCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
         }
         
@@ -551,31 +523,29 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event GetUserSentItemsMessagesCompletedEventHandler GetUserSentItemsMessagesCompleted {
             add {
-                GetUserSentItemsMessagesCompletedEventHandler h
+                GetUserSentItemsMessagesCompletedEventHandler current
                     = this.GetUserSentItemsMessagesCompletedHandler;
-                GetUserSentItemsMessagesCompletedEventHandler @event;
+                GetUserSentItemsMessagesCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    GetUserSentItemsMessagesCompletedEventHandler h2
-                        = ((GetUserSentItemsMessagesCompletedEventHandler)(System.Delegate.Combine(@event, value)));
+                    previous = current;
+                    GetUserSentItemsMessagesCompletedEventHandler updated
+                        = ((GetUserSentItemsMessagesCompletedEventHandler)(System.Delegate.Combine(previous, value)));
                     // Replaces GetUserSentItemsMessagesCompletedHandler only when it still holds the list read.
-                    h = System.Threading.Interlocked.CompareExchange<GetUserSentItemsMessagesCompletedEventHandler>(ref this.GetUserSentItemsMessagesCompletedHandler, h2, @event);
+                    current = System.Threading.Interlocked.CompareExchange<GetUserSentItemsMessagesCompletedEventHandler>(ref this.GetUserSentItemsMessagesCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
             remove {
-                GetUserSentItemsMessagesCompletedEventHandler h
+                GetUserSentItemsMessagesCompletedEventHandler current
                     = this.GetUserSentItemsMessagesCompletedHandler;
-                GetUserSentItemsMessagesCompletedEventHandler @event;
+                GetUserSentItemsMessagesCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    GetUserSentItemsMessagesCompletedEventHandler h2
-                        = ((GetUserSentItemsMessagesCompletedEventHandler)(System.Delegate.Remove(@event, value)));
-                    h = System.Threading.Interlocked.CompareExchange<GetUserSentItemsMessagesCompletedEventHandler>(ref this.GetUserSentItemsMessagesCompletedHandler, h2, @event);
+                    previous = current;
+                    GetUserSentItemsMessagesCompletedEventHandler updated
+                        = ((GetUserSentItemsMessagesCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<GetUserSentItemsMessagesCompletedEventHandler>(ref this.GetUserSentItemsMessagesCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
         }
         
@@ -584,31 +554,29 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event DeleteMessageFromInboxCompletedEventHandler DeleteMessageFromInboxCompleted {
             add {
-                DeleteMessageFromInboxCompletedEventHandler h
+                DeleteMessageFromInboxCompletedEventHandler current
                     = this.DeleteMessageFromInboxCompletedHandler;
-                DeleteMessageFromInboxCompletedEventHandler @event;
+                DeleteMessageFromInboxCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    DeleteMessageFromInboxCompletedEventHandler h2
-                        = ((DeleteMessageFromInboxCompletedEventHandler)(System.Delegate.Combine(@event, value)));
+                    previous = current;
+                    DeleteMessageFromInboxCompletedEventHandler updated
+                        = ((DeleteMessageFromInboxCompletedEventHandler)(System.Delegate.Combine(previous, value)));
                     // Compare-and-swap on DeleteMessageFromInboxCompletedHandler; concurrent adds and removes are both kept.
-                    h = System.Threading.Interlocked.CompareExchange<DeleteMessageFromInboxCompletedEventHandler>(ref this.DeleteMessageFromInboxCompletedHandler, h2, @event);
+                    current = System.Threading.Interlocked.CompareExchange<DeleteMessageFromInboxCompletedEventHandler>(ref this.DeleteMessageFromInboxCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
             remove {
-                DeleteMessageFromInboxCompletedEventHandler h
+                DeleteMessageFromInboxCompletedEventHandler current
                     = this.DeleteMessageFromInboxCompletedHandler;
-                DeleteMessageFromInboxCompletedEventHandler @event;
+                DeleteMessageFromInboxCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    DeleteMessageFromInboxCompletedEventHandler h2
-                        = ((DeleteMessageFromInboxCompletedEventHandler)(System.Delegate.Remove(@event, value)));
-                    h = System.Threading.Interlocked.CompareExchange<DeleteMessageFromInboxCompletedEventHandler>(ref this.DeleteMessageFromInboxCompletedHandler, h2, @event);
+                    previous = current;
+                    DeleteMessageFromInboxCompletedEventHandler updated
+                        = ((DeleteMessageFromInboxCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<DeleteMessageFromInboxCompletedEventHandler>(ref this.DeleteMessageFromInboxCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
         }
         
@@ -617,31 +585,29 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event DeleteMessageFromSentItemsCompletedEventHandler DeleteMessageFromSentItemsCompleted {
             add {
-                DeleteMessageFromSentItemsCompletedEventHandler h
+                DeleteMessageFromSentItemsCompletedEventHandler current
                     = this.DeleteMessageFromSentItemsCompletedHandler;
-                DeleteMessageFromSentItemsCompletedEventHandler @event;
+                DeleteMessageFromSentItemsCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    DeleteMessageFromSentItemsCompletedEventHandler h2
-                        = ((DeleteMessageFromSentItemsCompletedEventHandler)(System.Delegate.Combine(@event, value)));
-                    // Writes DeleteMessageFromSentItemsCompletedHandler only if it still equals @event.
-                    h = System.Threading.Interlocked.CompareExchange<DeleteMessageFromSentItemsCompletedEventHandler>(ref this.DeleteMessageFromSentItemsCompletedHandler, h2, @event);
+                    previous = current;
+                    DeleteMessageFromSentItemsCompletedEventHandler updated
+                        = ((DeleteMessageFromSentItemsCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    // Writes DeleteMessageFromSentItemsCompletedHandler only if it still equals previous.
+                    current = System.Threading.Interlocked.CompareExchange<DeleteMessageFromSentItemsCompletedEventHandler>(ref this.DeleteMessageFromSentItemsCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
             remove {
-                DeleteMessageFromSentItemsCompletedEventHandler h
+                DeleteMessageFromSentItemsCompletedEventHandler current
                     = this.DeleteMessageFromSentItemsCompletedHandler;
-                DeleteMessageFromSentItemsCompletedEventHandler @event;
+                DeleteMessageFromSentItemsCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    DeleteMessageFromSentItemsCompletedEventHandler h2
-                        = ((DeleteMessageFromSentItemsCompletedEventHandler)(System.Delegate.Remove(@event, value)));
-                    h = System.Threading.Interlocked.CompareExchange<DeleteMessageFromSentItemsCompletedEventHandler>(ref this.DeleteMessageFromSentItemsCompletedHandler, h2, @event);
+                    previous = current;
+                    DeleteMessageFromSentItemsCompletedEventHandler updated
+                        = ((DeleteMessageFromSentItemsCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<DeleteMessageFromSentItemsCompletedEventHandler>(ref this.DeleteMessageFromSentItemsCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
         }
         
@@ -650,31 +616,29 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event UpdateInboxMessageCompletedEventHandler UpdateInboxMessageCompleted {
             add {
-                UpdateInboxMessageCompletedEventHandler h
+                UpdateInboxMessageCompletedEventHandler current
                     = this.UpdateInboxMessageCompletedHandler;
-                UpdateInboxMessageCompletedEventHandler @event;
+                UpdateInboxMessageCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    UpdateInboxMessageCompletedEventHandler h2
-                        = ((UpdateInboxMessageCompletedEventHandler)(System.Delegate.Combine(@event, value)));
+                    previous = current;
+                    UpdateInboxMessageCompletedEventHandler updated
+                        = ((UpdateInboxMessageCompletedEventHandler)(System.Delegate.Combine(previous, value)));
                     // Compare-and-swap on UpdateInboxMessageCompletedHandler, repeated after a race.
-                    h = System.Threading.Interlocked.CompareExchange<UpdateInboxMessageCompletedEventHandler>(ref this.UpdateInboxMessageCompletedHandler, h2, @event);
+                    current = System.Threading.Interlocked.CompareExchange<UpdateInboxMessageCompletedEventHandler>(ref this.UpdateInboxMessageCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
             remove {
-                UpdateInboxMessageCompletedEventHandler h
+                UpdateInboxMessageCompletedEventHandler current
                     = this.UpdateInboxMessageCompletedHandler;
-                UpdateInboxMessageCompletedEventHandler @event;
+                UpdateInboxMessageCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    UpdateInboxMessageCompletedEventHandler h2
-                        = ((UpdateInboxMessageCompletedEventHandler)(System.Delegate.Remove(@event, value)));
-                    h = System.Threading.Interlocked.CompareExchange<UpdateInboxMessageCompletedEventHandler>(ref this.UpdateInboxMessageCompletedHandler, h2, @event);
+                    previous = current;
+                    UpdateInboxMessageCompletedEventHandler updated
+                        = ((UpdateInboxMessageCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<UpdateInboxMessageCompletedEventHandler>(ref this.UpdateInboxMessageCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
         }
         
@@ -683,31 +647,29 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event AddNewMessageToUserInboxCompletedEventHandler AddNewMessageToUserInboxCompleted {
             add {
-                AddNewMessageToUserInboxCompletedEventHandler h
+                AddNewMessageToUserInboxCompletedEventHandler current
                     = this.AddNewMessageToUserInboxCompletedHandler;
-                AddNewMessageToUserInboxCompletedEventHandler @event;
+                AddNewMessageToUserInboxCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    AddNewMessageToUserInboxCompletedEventHandler h2
-                        = ((AddNewMessageToUserInboxCompletedEventHandler)(System.Delegate.Combine(@event, value)));
+                    previous = current;
+                    AddNewMessageToUserInboxCompletedEventHandler updated
+                        = ((AddNewMessageToUserInboxCompletedEventHandler)(System.Delegate.Combine(previous, value)));
                     // Replaces AddNewMessageToUserInboxCompletedHandler only when no other thread changed it in between.
-                    h = System.Threading.Interlocked.CompareExchange<AddNewMessageToUserInboxCompletedEventHandler>(ref this.AddNewMessageToUserInboxCompletedHandler, h2, @event);
+                    current = System.Threading.Interlocked.CompareExchange<AddNewMessageToUserInboxCompletedEventHandler>(ref this.AddNewMessageToUserInboxCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
             remove {
-                AddNewMessageToUserInboxCompletedEventHandler h
+                AddNewMessageToUserInboxCompletedEventHandler current
                     = this.AddNewMessageToUserInboxCompletedHandler;
-                AddNewMessageToUserInboxCompletedEventHandler @event;
+                AddNewMessageToUserInboxCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    AddNewMessageToUserInboxCompletedEventHandler h2
-                        = ((AddNewMessageToUserInboxCompletedEventHandler)(System.Delegate.Remove(@event, value)));
-                    h = System.Threading.Interlocked.CompareExchange<AddNewMessageToUserInboxCompletedEventHandler>(ref this.AddNewMessageToUserInboxCompletedHandler, h2, @event);
+                    previous = current;
+                    AddNewMessageToUserInboxCompletedEventHandler updated
+                        = ((AddNewMessageToUserInboxCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<AddNewMessageToUserInboxCompletedEventHandler>(ref this.AddNewMessageToUserInboxCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
         }
         
@@ -716,31 +678,29 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event CountUnReadMessagesForUserCompletedEventHandler CountUnReadMessagesForUserCompleted {
             add {
-                CountUnReadMessagesForUserCompletedEventHandler h
+                CountUnReadMessagesForUserCompletedEventHandler current
                     = this.CountUnReadMessagesForUserCompletedHandler;
-                CountUnReadMessagesForUserCompletedEventHandler @event;
+                CountUnReadMessagesForUserCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    CountUnReadMessagesForUserCompletedEventHandler h2
-                        = ((CountUnReadMessagesForUserCompletedEventHandler)(System.Delegate.Combine(@event, value)));
+                    previous = current;
+                    CountUnReadMessagesForUserCompletedEventHandler updated
+                        = ((CountUnReadMessagesForUserCompletedEventHandler)(System.Delegate.Combine(previous, value)));
                     // Compare-and-swap on CountUnReadMessagesForUserCompletedHandler.
-                    h = System.Threading.Interlocked.CompareExchange<CountUnReadMessagesForUserCompletedEventHandler>(ref this.CountUnReadMessagesForUserCompletedHandler, h2, @event);
+                    current = System.Threading.Interlocked.CompareExchange<CountUnReadMessagesForUserCompletedEventHandler>(ref this.CountUnReadMessagesForUserCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
             remove {
-                CountUnReadMessagesForUserCompletedEventHandler h
+                CountUnReadMessagesForUserCompletedEventHandler current
                     = this.CountUnReadMessagesForUserCompletedHandler;
-                CountUnReadMessagesForUserCompletedEventHandler @event;
+                CountUnReadMessagesForUserCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    CountUnReadMessagesForUserCompletedEventHandler h2
-                        = ((CountUnReadMessagesForUserCompletedEventHandler)(System.Delegate.Remove(@event, value)));
-                    h = System.Threading.Interlocked.CompareExchange<CountUnReadMessagesForUserCompletedEventHandler>(ref this.CountUnReadMessagesForUserCompletedHandler, h2, @event);
+                    previous = current;
+                    CountUnReadMessagesForUserCompletedEventHandler updated
+                        = ((CountUnReadMessagesForUserCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<CountUnReadMessagesForUserCompletedEventHandler>(ref this.CountUnReadMessagesForUserCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
         }
         
@@ -749,31 +709,29 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event GetUserMessagesCompletedEventHandler GetUserMessagesCompleted {
             add {
-                GetUserMessagesCompletedEventHandler h
+                GetUserMessagesCompletedEventHandler current
                     = this.GetUserMessagesCompletedHandler;
-                GetUserMessagesCompletedEventHandler @event;
+                GetUserMessagesCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    GetUserMessagesCompletedEventHandler h2
-                        = ((GetUserMessagesCompletedEventHandler)(System.Delegate.Combine(@event, value)));
+                    previous = current;
+                    GetUserMessagesCompletedEventHandler updated
+                        = ((GetUserMessagesCompletedEventHandler)(System.Delegate.Combine(previous, value)));
                     // Writes GetUserMessagesCompletedHandler only if it still holds the list this pass read.
-                    h = System.Threading.Interlocked.CompareExchange<GetUserMessagesCompletedEventHandler>(ref this.GetUserMessagesCompletedHandler, h2, @event);
+                    current = System.Threading.Interlocked.CompareExchange<GetUserMessagesCompletedEventHandler>(ref this.GetUserMessagesCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
             remove {
-                GetUserMessagesCompletedEventHandler h
+                GetUserMessagesCompletedEventHandler current
                     = this.GetUserMessagesCompletedHandler;
-                GetUserMessagesCompletedEventHandler @event;
+                GetUserMessagesCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    GetUserMessagesCompletedEventHandler h2
-                        = ((GetUserMessagesCompletedEventHandler)(System.Delegate.Remove(@event, value)));
-                    h = System.Threading.Interlocked.CompareExchange<GetUserMessagesCompletedEventHandler>(ref this.GetUserMessagesCompletedHandler, h2, @event);
+                    previous = current;
+                    GetUserMessagesCompletedEventHandler updated
+                        = ((GetUserMessagesCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<GetUserMessagesCompletedEventHandler>(ref this.GetUserMessagesCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
         }
         
@@ -782,31 +740,29 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event DeleteUserMessageCompletedEventHandler DeleteUserMessageCompleted {
             add {
-                DeleteUserMessageCompletedEventHandler h
+                DeleteUserMessageCompletedEventHandler current
                     = this.DeleteUserMessageCompletedHandler;
-                DeleteUserMessageCompletedEventHandler @event;
+                DeleteUserMessageCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    DeleteUserMessageCompletedEventHandler h2
-                        = ((DeleteUserMessageCompletedEventHandler)(System.Delegate.Combine(@event, value)));
+                    previous = current;
+                    DeleteUserMessageCompletedEventHandler updated
+                        = ((DeleteUserMessageCompletedEventHandler)(System.Delegate.Combine(previous, value)));
                     // Compare-and-swap on DeleteUserMessageCompletedHandler, retried on contention.
-                    h = System.Threading.Interlocked.CompareExchange<DeleteUserMessageCompletedEventHandler>(ref this.DeleteUserMessageCompletedHandler, h2, @event);
+                    current = System.Threading.Interlocked.CompareExchange<DeleteUserMessageCompletedEventHandler>(ref this.DeleteUserMessageCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
             remove {
-                DeleteUserMessageCompletedEventHandler h
+                DeleteUserMessageCompletedEventHandler current
                     = this.DeleteUserMessageCompletedHandler;
-                DeleteUserMessageCompletedEventHandler @event;
+                DeleteUserMessageCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    DeleteUserMessageCompletedEventHandler h2
-                        = ((DeleteUserMessageCompletedEventHandler)(System.Delegate.Remove(@event, value)));
-                    h = System.Threading.Interlocked.CompareExchange<DeleteUserMessageCompletedEventHandler>(ref this.DeleteUserMessageCompletedHandler, h2, @event);
+                    previous = current;
+                    DeleteUserMessageCompletedEventHandler updated
+                        = ((DeleteUserMessageCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<DeleteUserMessageCompletedEventHandler>(ref this.DeleteUserMessageCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
         }
         
@@ -815,31 +771,29 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event SendMessageCompletedEventHandler SendMessageCompleted {
             add {
-                SendMessageCompletedEventHandler h
+                SendMessageCompletedEventHandler current
                     = this.SendMessageCompletedHandler;
-                SendMessageCompletedEventHandler @event;
+                SendMessageCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    SendMessageCompletedEventHandler h2
-                        = ((SendMessageCompletedEventHandler)(System.Delegate.Combine(@event, value)));
-                    // Replaces SendMessageCompletedHandler only when it still equals @event.
-                    h = System.Threading.Interlocked.CompareExchange<SendMessageCompletedEventHandler>(ref this.SendMessageCompletedHandler, h2, @event);
+                    previous = current;
+                    SendMessageCompletedEventHandler updated
+                        = ((SendMessageCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    // Replaces SendMessageCompletedHandler only when it still equals previous.
+                    current = System.Threading.Interlocked.CompareExchange<SendMessageCompletedEventHandler>(ref this.SendMessageCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
             remove {
-                SendMessageCompletedEventHandler h
+                SendMessageCompletedEventHandler current
                     = this.SendMessageCompletedHandler;
-                SendMessageCompletedEventHandler @event;
+                SendMessageCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    SendMessageCompletedEventHandler h2
-                        = ((SendMessageCompletedEventHandler)(System.Delegate.Remove(@event, value)));
-                    h = System.Threading.Interlocked.CompareExchange<SendMessageCompletedEventHandler>(ref this.SendMessageCompletedHandler, h2, @event);
+                    previous = current;
+                    SendMessageCompletedEventHandler updated
+                        = ((SendMessageCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<SendMessageCompletedEventHandler>(ref this.SendMessageCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
         }
         
@@ -849,32 +803,30 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event SendNewIntrayItemsUserMessageCompletedEventHandler SendNewIntrayItemsUserMessageCompleted {
             add {
-                SendNewIntrayItemsUserMessageCompletedEventHandler h
+                SendNewIntrayItemsUserMessageCompletedEventHandler current
                     = this.SendNewIntrayItemsUserMessageCompletedHandler;
-                SendNewIntrayItemsUserMessageCompletedEventHandler @event;
+                SendNewIntrayItemsUserMessageCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    SendNewIntrayItemsUserMessageCompletedEventHandler h2
-                        = ((SendNewIntrayItemsUserMessageCompletedEventHandler)(System.Delegate.Combine(@event, value)));
+                    previous = current;
+                    SendNewIntrayItemsUserMessageCompletedEventHandler updated
+                        = ((SendNewIntrayItemsUserMessageCompletedEventHandler)(System.Delegate.Combine(previous, value)));
                     // Compare-and-swap on SendNewIntrayItemsUserMessageCompletedHandler; a lost race means another pass from the returned
                     // list.
-                    h = System.Threading.Interlocked.CompareExchange<SendNewIntrayItemsUserMessageCompletedEventHandler>(ref this.SendNewIntrayItemsUserMessageCompletedHandler, h2, @event);
+                    current = System.Threading.Interlocked.CompareExchange<SendNewIntrayItemsUserMessageCompletedEventHandler>(ref this.SendNewIntrayItemsUserMessageCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
             remove {
-                SendNewIntrayItemsUserMessageCompletedEventHandler h
+                SendNewIntrayItemsUserMessageCompletedEventHandler current
                     = this.SendNewIntrayItemsUserMessageCompletedHandler;
-                SendNewIntrayItemsUserMessageCompletedEventHandler @event;
+                SendNewIntrayItemsUserMessageCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    SendNewIntrayItemsUserMessageCompletedEventHandler h2
-                        = ((SendNewIntrayItemsUserMessageCompletedEventHandler)(System.Delegate.Remove(@event, value)));
-                    h = System.Threading.Interlocked.CompareExchange<SendNewIntrayItemsUserMessageCompletedEventHandler>(ref this.SendNewIntrayItemsUserMessageCompletedHandler, h2, @event);
+                    previous = current;
+                    SendNewIntrayItemsUserMessageCompletedEventHandler updated
+                        = ((SendNewIntrayItemsUserMessageCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<SendNewIntrayItemsUserMessageCompletedEventHandler>(ref this.SendNewIntrayItemsUserMessageCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
         }
         
@@ -883,33 +835,31 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
         /// </summary>
         public event SendWorkflowItemsUserMessageCompletedEventHandler SendWorkflowItemsUserMessageCompleted {
             add {
-                SendWorkflowItemsUserMessageCompletedEventHandler h
+                SendWorkflowItemsUserMessageCompletedEventHandler current
                     = this.SendWorkflowItemsUserMessageCompletedHandler;
-                SendWorkflowItemsUserMessageCompletedEventHandler @event;
+                SendWorkflowItemsUserMessageCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    SendWorkflowItemsUserMessageCompletedEventHandler h2
-                        = ((SendWorkflowItemsUserMessageCompletedEventHandler)(System.Delegate.Combine(@event, value)));
+                    previous = current;
+                    SendWorkflowItemsUserMessageCompletedEventHandler updated
+                        = ((SendWorkflowItemsUserMessageCompletedEventHandler)(System.Delegate.Combine(previous, value)));
                     // Writes SendWorkflowItemsUserMessageCompletedHandler only if it is unchanged since this pass read it; otherwise the
                     // loop retries.
-                    h = System.Threading.Interlocked.CompareExchange<SendWorkflowItemsUserMessageCompletedEventHandler>(ref this.SendWorkflowItemsUserMessageCompletedHandler, h2, @event);
+                    current = System.Threading.Interlocked.CompareExchange<SendWorkflowItemsUserMessageCompletedEventHandler>(ref this.SendWorkflowItemsUserMessageCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
             remove {
-                SendWorkflowItemsUserMessageCompletedEventHandler h
+                SendWorkflowItemsUserMessageCompletedEventHandler current
                     = this.SendWorkflowItemsUserMessageCompletedHandler;
-                SendWorkflowItemsUserMessageCompletedEventHandler @event;
+                SendWorkflowItemsUserMessageCompletedEventHandler previous;
                 do {
-                    @event = h;
-                    SendWorkflowItemsUserMessageCompletedEventHandler h2
-                        = ((SendWorkflowItemsUserMessageCompletedEventHandler)(System.Delegate.Remove(@event, value)));
+                    previous = current;
+                    SendWorkflowItemsUserMessageCompletedEventHandler updated
+                        = ((SendWorkflowItemsUserMessageCompletedEventHandler)(System.Delegate.Remove(previous, value)));
                     // Removing a handler that was never added leaves SendWorkflowItemsUserMessageCompletedHandler as it was.
-                    h = System.Threading.Interlocked.CompareExchange<SendWorkflowItemsUserMessageCompletedEventHandler>(ref this.SendWorkflowItemsUserMessageCompletedHandler, h2, @event);
+                    current = System.Threading.Interlocked.CompareExchange<SendWorkflowItemsUserMessageCompletedEventHandler>(ref this.SendWorkflowItemsUserMessageCompletedHandler, updated, previous);
                 }
-                    while ((((System.Delegate)(h))
-                    != ((System.Delegate)(@event))));
+                while (current != previous);
             }
         }
     }
