@@ -13,12 +13,10 @@ namespace PurchMgtImageVwGP14Addin.Tortezo
             if ((this.DeleteMessageFromInboxOperationCompleted == null)) {
                 this.DeleteMessageFromInboxOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteMessageFromInboxOperationCompleted);
             }
-            string method = "DeleteMessageFromInbox";
-            object[] parameters = new object[] {
+            this.InvokeAsync("DeleteMessageFromInbox", new object[] {
                         SessionId,
                         MessageId,
-                        ServerError};
-            this.InvokeAsync(method, parameters, this.DeleteMessageFromInboxOperationCompleted, userState);
+                        ServerError}, this.DeleteMessageFromInboxOperationCompleted, userState);
         }
         
         private void OnDeleteMessageFromInboxOperationCompleted(object arg) {
@@ -48,12 +46,10 @@ namespace PurchMgtImageVwGP14Addin.Tortezo
             if ((this.DeleteMessageFromSentItemsOperationCompleted == null)) {
                 this.DeleteMessageFromSentItemsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteMessageFromSentItemsOperationCompleted);
             }
-            string method = "DeleteMessageFromSentItems";
-            object[] parameters = new object[] {
+            this.InvokeAsync("DeleteMessageFromSentItems", new object[] {
                         SessionId,
                         MessageId,
-                        ServerError};
-            this.InvokeAsync(method, parameters, this.DeleteMessageFromSentItemsOperationCompleted, userState);
+                        ServerError}, this.DeleteMessageFromSentItemsOperationCompleted, userState);
         }
         
         private void OnDeleteMessageFromSentItemsOperationCompleted(object arg) {
@@ -84,13 +80,11 @@ namespace PurchMgtImageVwGP14Addin.Tortezo
             if ((this.UpdateInboxMessageOperationCompleted == null)) {
                 this.UpdateInboxMessageOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateInboxMessageOperationCompleted);
             }
-            string method = "UpdateInboxMessage";
-            object[] parameters = new object[] {
+            this.InvokeAsync("UpdateInboxMessage", new object[] {
                         SessionId,
                         MessageId,
                         MessageXML,
-                        ServerError};
-            this.InvokeAsync(method, parameters, this.UpdateInboxMessageOperationCompleted, userState);
+                        ServerError}, this.UpdateInboxMessageOperationCompleted, userState);
         }
         
         private void OnUpdateInboxMessageOperationCompleted(object arg) {
@@ -121,13 +115,11 @@ namespace PurchMgtImageVwGP14Addin.Tortezo
             if ((this.AddNewMessageToUserInboxOperationCompleted == null)) {
                 this.AddNewMessageToUserInboxOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAddNewMessageToUserInboxOperationCompleted);
             }
-            string method = "AddNewMessageToUserInbox";
-            object[] parameters = new object[] {
+            this.InvokeAsync("AddNewMessageToUserInbox", new object[] {
                         SessionId,
                         UserId,
                         MessageXML,
-                        ServerError};
-            this.InvokeAsync(method, parameters, this.AddNewMessageToUserInboxOperationCompleted, userState);
+                        ServerError}, this.AddNewMessageToUserInboxOperationCompleted, userState);
         }
         
         private void OnAddNewMessageToUserInboxOperationCompleted(object arg) {
@@ -161,14 +153,12 @@ namespace PurchMgtImageVwGP14Addin.Tortezo
             if ((this.CountUnReadMessagesForUserOperationCompleted == null)) {
                 this.CountUnReadMessagesForUserOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCountUnReadMessagesForUserOperationCompleted);
             }
-            string method = "CountUnReadMessagesForUser";
-            object[] parameters = new object[] {
+            this.InvokeAsync("CountUnReadMessagesForUser", new object[] {
                         SessionId,
                         UserId,
                         UnreadCount,
                         Success,
-                        ServerError};
-            this.InvokeAsync(method, parameters, this.CountUnReadMessagesForUserOperationCompleted, userState);
+                        ServerError}, this.CountUnReadMessagesForUserOperationCompleted, userState);
         }
         
         private void OnCountUnReadMessagesForUserOperationCompleted(object arg) {
@@ -199,12 +189,10 @@ namespace PurchMgtImageVwGP14Addin.Tortezo
             if ((this.GetUserMessagesOperationCompleted == null)) {
                 this.GetUserMessagesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetUserMessagesOperationCompleted);
             }
-            string method = "GetUserMessages";
-            object[] parameters = new object[] {
+            this.InvokeAsync("GetUserMessages", new object[] {
                         SessionId,
                         UserId,
-                        ServerError};
-            this.InvokeAsync(method, parameters, this.GetUserMessagesOperationCompleted, userState);
+                        ServerError}, this.GetUserMessagesOperationCompleted, userState);
         }
         
         private void OnGetUserMessagesOperationCompleted(object arg) {
@@ -234,12 +222,10 @@ namespace PurchMgtImageVwGP14Addin.Tortezo
             if ((this.DeleteUserMessageOperationCompleted == null)) {
                 this.DeleteUserMessageOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteUserMessageOperationCompleted);
             }
-            string method = "DeleteUserMessage";
-            object[] parameters = new object[] {
+            this.InvokeAsync("DeleteUserMessage", new object[] {
                         SessionId,
                         MessageId,
-                        ServerError};
-            this.InvokeAsync(method, parameters, this.DeleteUserMessageOperationCompleted, userState);
+                        ServerError}, this.DeleteUserMessageOperationCompleted, userState);
         }
         
         private void OnDeleteUserMessageOperationCompleted(object arg) {
@@ -270,13 +256,11 @@ namespace PurchMgtImageVwGP14Addin.Tortezo
             if ((this.SendMessageOperationCompleted == null)) {
                 this.SendMessageOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSendMessageOperationCompleted);
             }
-            string method = "SendMessage";
-            object[] parameters = new object[] {
+            this.InvokeAsync("SendMessage", new object[] {
                         SessionId,
                         FromUserId,
                         MessageXML,
-                        ServerError};
-            this.InvokeAsync(method, parameters, this.SendMessageOperationCompleted, userState);
+                        ServerError}, this.SendMessageOperationCompleted, userState);
         }
         
         private void OnSendMessageOperationCompleted(object arg) {
@@ -308,14 +292,12 @@ namespace PurchMgtImageVwGP14Addin.Tortezo
             if ((this.SendNewIntrayItemsUserMessageOperationCompleted == null)) {
                 this.SendNewIntrayItemsUserMessageOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSendNewIntrayItemsUserMessageOperationCompleted);
             }
-            string method = "SendNewIntrayItemsUserMessage";
-            object[] parameters = new object[] {
+            this.InvokeAsync("SendNewIntrayItemsUserMessage", new object[] {
                         SessionId,
                         ToUserId,
                         Urgent,
                         Body,
-                        ServerError};
-            this.InvokeAsync(method, parameters, this.SendNewIntrayItemsUserMessageOperationCompleted, userState);
+                        ServerError}, this.SendNewIntrayItemsUserMessageOperationCompleted, userState);
         }
         
         private void OnSendNewIntrayItemsUserMessageOperationCompleted(object arg) {
@@ -345,12 +327,10 @@ namespace PurchMgtImageVwGP14Addin.Tortezo
             if ((this.SendWorkflowItemsUserMessageOperationCompleted == null)) {
                 this.SendWorkflowItemsUserMessageOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSendWorkflowItemsUserMessageOperationCompleted);
             }
-            string method = "SendWorkflowItemsUserMessage";
-            object[] parameters = new object[] {
+            this.InvokeAsync("SendWorkflowItemsUserMessage", new object[] {
                         SessionId,
                         ToUserId,
-                        ServerError};
-            this.InvokeAsync(method, parameters, this.SendWorkflowItemsUserMessageOperationCompleted, userState);
+                        ServerError}, this.SendWorkflowItemsUserMessageOperationCompleted, userState);
         }
         
         private void OnSendWorkflowItemsUserMessageOperationCompleted(object arg) {
@@ -380,12 +360,10 @@ namespace PurchMgtImageVwGP14Addin.Tortezo
             if ((this.NotifyUsersOnIndexingOperationCompleted == null)) {
                 this.NotifyUsersOnIndexingOperationCompleted = new System.Threading.SendOrPostCallback(this.OnNotifyUsersOnIndexingOperationCompleted);
             }
-            string method = "NotifyUsersOnIndexing";
-            object[] parameters = new object[] {
+            this.InvokeAsync("NotifyUsersOnIndexing", new object[] {
                         SessionId,
                         TargetFolderID,
-                        ServerError};
-            this.InvokeAsync(method, parameters, this.NotifyUsersOnIndexingOperationCompleted, userState);
+                        ServerError}, this.NotifyUsersOnIndexingOperationCompleted, userState);
         }
         
         private void OnNotifyUsersOnIndexingOperationCompleted(object arg) {
@@ -415,11 +393,9 @@ namespace PurchMgtImageVwGP14Addin.Tortezo
             if ((this.GetAllInstalledOCRProfilesOperationCompleted == null)) {
                 this.GetAllInstalledOCRProfilesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetAllInstalledOCRProfilesOperationCompleted);
             }
-            string method = "GetAllInstalledOCRProfiles";
-            object[] parameters = new object[] {
+            this.InvokeAsync("GetAllInstalledOCRProfiles", new object[] {
                         SessionId,
-                        ServerError};
-            this.InvokeAsync(method, parameters, this.GetAllInstalledOCRProfilesOperationCompleted, userState);
+                        ServerError}, this.GetAllInstalledOCRProfilesOperationCompleted, userState);
         }
         
         private void OnGetAllInstalledOCRProfilesOperationCompleted(object arg) {
@@ -458,8 +434,7 @@ namespace PurchMgtImageVwGP14Addin.Tortezo
             if ((this.AddDocumentAttachmentsOperationCompleted == null)) {
                 this.AddDocumentAttachmentsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAddDocumentAttachmentsOperationCompleted);
             }
-            string method = "AddDocumentAttachments";
-            object[] parameters = new object[] {
+            this.InvokeAsync("AddDocumentAttachments", new object[] {
                         SessionId,
                         DocumentId,
                         DocumentYear,
@@ -468,8 +443,7 @@ namespace PurchMgtImageVwGP14Addin.Tortezo
                         AttachmentFileNames,
                         Success,
                         Reason,
-                        ServerError};
-            this.InvokeAsync(method, parameters, this.AddDocumentAttachmentsOperationCompleted, userState);
+                        ServerError}, this.AddDocumentAttachmentsOperationCompleted, userState);
         }
         
         private void OnAddDocumentAttachmentsOperationCompleted(object arg) {
@@ -507,8 +481,7 @@ namespace PurchMgtImageVwGP14Addin.Tortezo
             if ((this.RemoveDocumentAttachmentsOperationCompleted == null)) {
                 this.RemoveDocumentAttachmentsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRemoveDocumentAttachmentsOperationCompleted);
             }
-            string method = "RemoveDocumentAttachments";
-            object[] parameters = new object[] {
+            this.InvokeAsync("RemoveDocumentAttachments", new object[] {
                         SessionId,
                         DocumentId,
                         DocumentYear,
@@ -516,8 +489,7 @@ namespace PurchMgtImageVwGP14Addin.Tortezo
                         AttachmentIDs,
                         Success,
                         Reason,
-                        ServerError};
-            this.InvokeAsync(method, parameters, this.RemoveDocumentAttachmentsOperationCompleted, userState);
+                        ServerError}, this.RemoveDocumentAttachmentsOperationCompleted, userState);
         }
         
         private void OnRemoveDocumentAttachmentsOperationCompleted(object arg) {
