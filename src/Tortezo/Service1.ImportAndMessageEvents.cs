@@ -70,7 +70,7 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
                     previous = current;
                     SearchSingleDocumentCompletedEventHandler updated
                         = ((SearchSingleDocumentCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    // CompareExchange writes updated into SearchSingleDocumentCompletedHandler only if SearchSingleDocumentCompletedHandler still holds the list this pass
+                    // CompareExchange writes updated into SearchSingleDocumentCompletedHandler only if it still holds the list this pass
                     // was built from, and returns what SearchSingleDocumentCompletedHandler held at that moment. If another thread
                     // changed SearchSingleDocumentCompletedHandler in between, the stored value is left alone and the loop tries
                     // again with that newer list, so neither thread's subscription is lost.
@@ -115,7 +115,7 @@ namespace PurchMgtImageVwGP14Addin.Tortezo {
                     previous = current;
                     DeleteSingleDocumentUrlCompletedEventHandler updated
                         = ((DeleteSingleDocumentUrlCompletedEventHandler)(System.Delegate.Combine(previous, value)));
-                    // Stores the combined list into DeleteSingleDocumentUrlCompletedHandler only if DeleteSingleDocumentUrlCompletedHandler still equals previous; on a race
+                    // Stores the combined list into DeleteSingleDocumentUrlCompletedHandler only if it still equals previous; on a race
                     // the loop rebuilds from the value returned.
                     current = System.Threading.Interlocked.CompareExchange<DeleteSingleDocumentUrlCompletedEventHandler>(ref this.DeleteSingleDocumentUrlCompletedHandler, updated, previous);
                 }
